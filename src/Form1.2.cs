@@ -1344,5 +1344,128 @@ namespace PDM_Message_generator_mk1
             updateMessage11();
         }
         #endregion
+
+        #region Function messages
+        /// <summary>
+        /// Bytes 1 to 6 of each output's function message (message ID 0x00): the ID, the output
+        /// counted from 0, the soft-start step, the mode, the loss-of-communication behaviour and 0.
+        /// Byte7 holds motor braking, the LOC flag, the power-on flag and the PWM steps of byte 7;
+        /// Byte8 holds the LSC input and the response of byte 8.
+        /// </summary>
+        Int32[] Message1 = { 0x00, 0, 0, 0, 0, 0 };
+        Int32[] Message2 = { 0x00, 1, 0, 0, 0, 0 };
+        Int32[] Message3 = { 0x00, 2, 0, 0, 0, 0 };
+        Int32[] Message4 = { 0x00, 3, 0, 0, 0, 0 };
+        Int32[] Message5 = { 0x00, 4, 0, 0, 0, 0 };
+        Int32[] Message6 = { 0x00, 5, 0, 0, 0, 0 };
+        Int32[] Message7 = { 0x00, 6, 0, 0, 0, 0 };
+        Int32[] Message8 = { 0x00, 7, 0, 0, 0, 0 };
+        Int32[] Message9 = { 0x00, 8, 0, 0, 0, 0 };
+        Int32[] Message10 = { 0x00, 9, 0, 0, 0, 0 };
+        Int32[] Message11 = { 0x00, 10, 0, 0, 0, 0 };
+        Int32[] Message12 = { 0x00, 11, 0, 0, 0, 0 };
+
+        Int32[] Message1Byte7 = { 0, 0, 0, 0 };
+        Int32[] Message2Byte7 = { 0, 0, 0, 0 };
+        Int32[] Message3Byte7 = { 0, 0, 0, 0 };
+        Int32[] Message4Byte7 = { 0, 0, 0, 0 };
+        Int32[] Message5Byte7 = { 0, 0, 0, 0 };
+        Int32[] Message6Byte7 = { 0, 0, 0, 0 };
+        Int32[] Message7Byte7 = { 0, 0, 0, 0 };
+        Int32[] Message8Byte7 = { 0, 0, 0, 0 };
+        Int32[] Message9Byte7 = { 0, 0, 0, 0 };
+        Int32[] Message10Byte7 = { 0, 0, 0, 0 };
+        Int32[] Message11Byte7 = { 0, 0, 0, 0 };
+        Int32[] Message12Byte7 = { 0, 0, 0, 0 };
+
+        Int32[] Message1Byte8 = { 0, 0, 0 };
+        Int32[] Message2Byte8 = { 0, 0, 0 };
+        Int32[] Message3Byte8 = { 0, 0, 0 };
+        Int32[] Message4Byte8 = { 0, 0, 0 };
+        Int32[] Message5Byte8 = { 0, 0, 0 };
+        Int32[] Message6Byte8 = { 0, 0, 0 };
+        Int32[] Message7Byte8 = { 0, 0, 0 };
+        Int32[] Message8Byte8 = { 0, 0, 0 };
+        Int32[] Message9Byte8 = { 0, 0, 0 };
+        Int32[] Message10Byte8 = { 0, 0, 0 };
+        Int32[] Message11Byte8 = { 0, 0, 0 };
+        Int32[] Message12Byte8 = { 0, 0, 0 };
+
+        private void updateMessage1()
+        {
+            writeMessage(Message1, Message1Byte7, Message1Byte8, Byte01OutputLabel, MPB01);
+        }
+
+        private void updateMessage2()
+        {
+            writeMessage(Message2, Message2Byte7, Message2Byte8, Byte02OutputLabel, MPB02);
+        }
+
+        private void updateMessage3()
+        {
+            writeMessage(Message3, Message3Byte7, Message3Byte8, Byte03OutputLabel, MPB03);
+        }
+
+        private void updateMessage4()
+        {
+            writeMessage(Message4, Message4Byte7, Message4Byte8, Byte04OutputLabel, MPB04);
+        }
+
+        private void updateMessage5()
+        {
+            writeMessage(Message5, Message5Byte7, Message5Byte8, Byte05OutputLabel, MPB05);
+        }
+
+        private void updateMessage6()
+        {
+            writeMessage(Message6, Message6Byte7, Message6Byte8, Byte06OutputLabel, MPB06);
+        }
+
+        private void updateMessage7()
+        {
+            writeMessage(Message7, Message7Byte7, Message7Byte8, Byte07OutputLabel, MPB07);
+        }
+
+        private void updateMessage8()
+        {
+            writeMessage(Message8, Message8Byte7, Message8Byte8, Byte08OutputLabel, MPB08);
+        }
+
+        private void updateMessage9()
+        {
+            writeMessage(Message9, Message9Byte7, Message9Byte8, Byte09OutputLabel, MPB09);
+        }
+
+        private void updateMessage10()
+        {
+            writeMessage(Message10, Message10Byte7, Message10Byte8, Byte10OutputLabel, MPB10);
+        }
+
+        private void updateMessage11()
+        {
+            writeMessage(Message11, Message11Byte7, Message11Byte8, Byte11OutputLabel, MPB11);
+        }
+
+        private void updateMessage12()
+        {
+            writeMessage(Message12, Message12Byte7, Message12Byte8, Byte12OutputLabel, MPB12);
+        }
+
+        /// <summary>
+        /// Shows the 8 bytes on the output's tab and on the Messages tab.
+        /// </summary>
+        private void writeMessage(Int32[] message, Int32[] byte7, Int32[] byte8, Label tabLabel, Label messagesLabel)
+        {
+            string text = "";
+            for (Int32 i = 0; i < 6; i++)
+            {
+                text += "0x" + message[i].ToString("X2") + " ";
+            }
+            text += "0x" + ((byte7[0] << 7) | (byte7[1] << 6) | (byte7[2] << 5) | byte7[3]).ToString("X2") + " ";
+            text += "0x" + ((byte8[0] << 4) | byte8[2]).ToString("X2");
+            tabLabel.Text = text;
+            messagesLabel.Text = text;
+        }
+        #endregion
     }
 }

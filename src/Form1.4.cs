@@ -47,6 +47,14 @@ namespace PDM_Message_generator_mk1
 
         }
 
+        #region Command 1
+        private void C01CurrentLB_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Command1[0] = C01CurrentLB.SelectedIndex;
+            updateCommand1();
+        }
+        #endregion
+
         #region Command 2
 
         /// <summary>
@@ -142,6 +150,22 @@ namespace PDM_Message_generator_mk1
             updateCommand12();
         }
         #endregion
+        #region Command 1 Auto reset buttons
+        private void C01AutoResetCB_CheckedChanged(object sender, EventArgs e)
+        {
+            if (C01AutoResetCB.Checked)
+            {
+                Command1[2] = 1;
+            }
+            else
+            {
+                Command1[2] = 0;
+            }
+
+            updateCommand1();
+        }
+        #endregion
+
         #region Command 2 Auto reset buttons
 
         /// <summary>
@@ -330,6 +354,16 @@ namespace PDM_Message_generator_mk1
 
         #region low side or hi side radio buttons
 
+        private void C01HsideRB1_CheckedChanged(object sender, EventArgs e)
+        {
+            if (C01HsideRB1.Checked)
+            {
+                Command1[3] = 0;
+            }
+
+            updateCommand1();
+        }
+
         /// <summary>
         /// RB1 writes mode 0 into slot 3 and RB2 writes mode 1, for channels 2 to 12.
         /// </summary>
@@ -449,6 +483,16 @@ namespace PDM_Message_generator_mk1
         /// The RB2 handlers mirror RB1 but write 1, so slot 3 is only ever 0 or 1 from these
         /// controls.
         /// </summary>
+        private void C01HsideRB2_CheckedChanged(object sender, EventArgs e)
+        {
+            if (C01HsideRB2.Checked)
+            {
+                Command1[3] = 1;
+            }
+
+            updateCommand1();
+        }
+
         private void C02HsideRB2_CheckedChanged(object sender, EventArgs e)
         {
             if (C02HsideRB2.Checked)
@@ -1074,6 +1118,126 @@ namespace PDM_Message_generator_mk1
             string regVal = "0x";
             R112.Text = regVal + scaleReg.ToString("X2");
         }
+        #region Channel bytes and run-time flags
+        /// <summary>
+        /// Each output's byte of the channel message, 0x06 for outputs 1 to 6 and 0x07 for 7 to 12.
+        /// </summary>
+        Int32[] Command1 = { 0, 0, 0, 0 };
+        Int32[] Command2 = { 0, 0, 0, 0 };
+        Int32[] Command3 = { 0, 0, 0, 0 };
+        Int32[] Command4 = { 0, 0, 0, 0 };
+        Int32[] Command5 = { 0, 0, 0, 0 };
+        Int32[] Command6 = { 0, 0, 0, 0 };
+        Int32[] Command7 = { 0, 0, 0, 0 };
+        Int32[] Command8 = { 0, 0, 0, 0 };
+        Int32[] Command9 = { 0, 0, 0, 0 };
+        Int32[] Command10 = { 0, 0, 0, 0 };
+        Int32[] Command11 = { 0, 0, 0, 0 };
+        Int32[] Command12 = { 0, 0, 0, 0 };
+
+        private void updateCommand1()
+        {
+            writeCommand(Command1, Command01OutputLabel, MPC01);
+        }
+
+        private void updateCommand2()
+        {
+            writeCommand(Command2, Command02OutputLabel, MPC02);
+        }
+
+        private void updateCommand3()
+        {
+            writeCommand(Command3, Command03OutputLabel, MPC03);
+        }
+
+        private void updateCommand4()
+        {
+            writeCommand(Command4, Command04OutputLabel, MPC04);
+        }
+
+        private void updateCommand5()
+        {
+            writeCommand(Command5, Command05OutputLabel, MPC05);
+        }
+
+        private void updateCommand6()
+        {
+            writeCommand(Command6, Command06OutputLabel, MPC06);
+        }
+
+        private void updateCommand7()
+        {
+            writeCommand(Command7, Command07OutputLabel, MPC07);
+        }
+
+        private void updateCommand8()
+        {
+            writeCommand(Command8, Command08OutputLabel, MPC08);
+        }
+
+        private void updateCommand9()
+        {
+            writeCommand(Command9, Command09OutputLabel, MPC09);
+        }
+
+        private void updateCommand10()
+        {
+            writeCommand(Command10, Command10OutputLabel, MPC10);
+        }
+
+        private void updateCommand11()
+        {
+            writeCommand(Command11, Command11OutputLabel, MPC11);
+        }
+
+        private void updateCommand12()
+        {
+            writeCommand(Command12, Command12OutputLabel, MPC12);
+        }
+
+        /// <summary>
+        /// The current-limit index goes to bits 3 to 5, auto-reset to bit 2 and the mode to bit 1.
+        /// </summary>
+        private void writeCommand(Int32[] command, Label tabLabel, Label messagesLabel)
+        {
+            Int32 b = (command[0] << 3) | (command[2] << 2) | (command[3] << 1);
+            tabLabel.Text = "0x" + b.ToString("X2");
+            messagesLabel.Text = tabLabel.Text;
+        }
+
+        /// <summary>
+        /// Run-Time enable boxes: R0 for outputs 1 to 6 (message 0x04), R1 for 7 to 12 (0x05).
+        /// Every box starts ticked.
+        /// </summary>
+        Int32[] R0 = { 1, 1, 1, 1, 1, 1 };
+        Int32[] R1 = { 1, 1, 1, 1, 1, 1 };
+
+        private void updateR0()
+        {
+            R0FL.Text = flagByte(R0);
+        }
+
+        private void updateR1()
+        {
+            R1FL.Text = flagByte(R1);
+        }
+
+        /// <summary>
+        /// Output i of the half goes to bit i.
+        /// </summary>
+        private string flagByte(Int32[] flags)
+        {
+            Int32 b = 0;
+            for (Int32 i = 0; i < 6; i++)
+            {
+                b |= flags[i] << i;
+            }
+            return "0x" + b.ToString("X2");
+        }
+        #endregion
+
+        private System.ComponentModel.IContainer components = null;
+
         /// <summary>
         /// Releases the designer's component container only on an explicit Dispose, then lets the
         /// base form release its own resources.

@@ -11,81 +11,12 @@ namespace PDM_Message_generator_mk1
     {
 
         #region LabelUpdateService
-        private void label11_Click(object sender, EventArgs e)
-        {
-
-        }
         #endregion
 
         #region MouseOverInfo
-        private void groupBox2_MouseHover(object sender, EventArgs e)
-        {
-
-        }
-
-        private void groupBox4_MouseHover(object sender, EventArgs e)
-        {
-
-        }
-
-        private void groupBox3_MouseHover(object sender, EventArgs e)
-        {
-
-        }
-
-        private void groupBox1_MouseHover(object sender, EventArgs e)
-        {
-
-        }
-
-        private void groupBox6_MouseHover(object sender, EventArgs e)
-        {
-
-        }
-
-        private void groupBox7_MouseHover(object sender, EventArgs e)
-        {
-
-        }
-
-        private void groupBox8_MouseHover(object sender, EventArgs e)
-        {
-
-        }
-
-        private void groupBox5_MouseHover(object sender, EventArgs e)
-        {
-
-        }
-
-        private void groupBox9_MouseHover(object sender, EventArgs e)
-        {
-
-        }
-
-        private void groupBox10_MouseHover(object sender, EventArgs e)
-        {
-
-        }
-
         #endregion
 
         #region Main
-
-        public Form1()
-        {
-            // Creates and wires every control, so nothing on the form may be touched before this
-            // call.
-            InitializeComponent();
-        }
-
-        private void PDMGeneratorForm_Load(object sender, EventArgs e)
-        {
-            // Runs after the constructor has created the controls, so every control read by the
-            // update methods already exists.
-            UpdateMessageLabel();
-            InitializeTooltips();
-        }
 
         /// <summary>
         /// Scales n by powers of ten until it is a whole number, writes that integer in binary,
@@ -116,11 +47,6 @@ namespace PDM_Message_generator_mk1
 
         #region Outputs
 
-        private void ReceiveText(string t)
-        {
-            MessageText.Text = t;
-        }
-
 
         #endregion
 
@@ -128,13 +54,14 @@ namespace PDM_Message_generator_mk1
 
         #region Output Control - Enable / Disable
         /// <summary>
-        /// Both mode radio buttons use a handler that reads only RB1, so the result is the same
-        /// whichever one fires. The power-on value is editable only while Motor Mode is checked.
+        /// Both mode radio buttons set the power-on value's lock from RB1 alone, so it is editable
+        /// only while Motor Mode is checked. Mode byte 3 holds 1 for this button and 0 for RB2.
         /// </summary>
         private void radioButton1_CheckedChanged(object sender, EventArgs e)
         {
             B01PRNUD.Enabled = B01ModeSelectRB1.Checked;
-
+            Message1[3] = 1;
+            updateMessage1();
         }
   
         #endregion
@@ -147,7 +74,8 @@ namespace PDM_Message_generator_mk1
         private void radioButton2_CheckedChanged(object sender, EventArgs e)
         {
             B01PRNUD.Enabled = B01ModeSelectRB1.Checked;
-
+            Message1[3] = 0;
+            updateMessage1();
         }
 
         #endregion
@@ -157,7 +85,16 @@ namespace PDM_Message_generator_mk1
         #region Load Select
         private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            // Index n stores 0xFC + n. With no selection, Message1[4] keeps its old value.
+            if (B01LOCLB.SelectedIndex == 0)
+                Message1[4] = 0xFC;
+            else if (B01LOCLB.SelectedIndex == 1)
+                Message1[4] = 0xFD;
+            else if (B01LOCLB.SelectedIndex == 2)
+                Message1[4] = 0xFE;
+            else if (B01LOCLB.SelectedIndex == 3)
+                Message1[4] = 0xFF;
+            updateMessage1();
         }
         #endregion
 
@@ -165,8 +102,10 @@ namespace PDM_Message_generator_mk1
         private void B01SoftStartCB_CheckedChanged(object sender, EventArgs e)
         {
             // The designer starts the step-size box disabled, and from then on it follows the
-            // checkbox.
+            // checkbox. Byte 3 carries the step only while the box is ticked.
             B01SoftStartNUD.Enabled = B01SoftStartCB.Checked;
+            Message1[2] = B01SoftStartCB.Checked ? Convert.ToInt32(B01SoftStartNUD.Value) : 0;
+            updateMessage1();
         }
         #endregion
         #region ValueChanges
@@ -175,34 +114,108 @@ namespace PDM_Message_generator_mk1
 
         }
 
+        private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Int32 b8_index = B01LSCCB.SelectedIndex;
+            // Index 12 goes out as 15 with the response fixed at 3 and greyed out. Indices 0 to 11
+            // pass through unchanged.
+            if (b8_index == 12)
+            {
+                b8_index = 15;
+                Message1Byte8[2] = 3;
+                B01ResponseCB.Enabled = false;
+            }
+            else
+            {
+                B01ResponseCB.Enabled = true;
+                // The explicit 3 on the next line covers the case where the index was already 2
+                // and no change event fires.
+                B01ResponseCB.SelectedIndex = 2;
+                Message1Byte8[2] = 3;
+            }
+            Message1Byte8[0] = b8_index;
+            updateMessage1();
+        }
+
         private void B01ResponseCB_SelectedIndexChanged(object sender, EventArgs e)
         {
-
+            Int32 b8_index = B01ResponseCB.SelectedIndex + 1;
+            Message1Byte8[2] = b8_index;
+            updateMessage1();
         }
 
         private void B01PRCB_CheckedChanged(object sender, EventArgs e)
         {
-
+            Int32 enabled = 1;
+            // Inverse flag: checked stores 0 and unlocks B01PRNUD.
+            if (B01PRCB.Checked) // checked --> disabled
+            {
+                enabled = 0;
+                B01PRNUD.Enabled = true;
+            }
+            else
+            {
+                B01PRNUD.Enabled = false;
+            }
+            Message1Byte7[2] = enabled;
+            updateMessage1();
         }
 
         private void B01PRNUD_ValueChanged(object sender, EventArgs e)
         {
-
+            // Same 6.25-unit steps as B02PRNUD_ValueChanged: 1 to 15 for positive entries, 32
+            // minus the step count for negative ones, 0 in the band around zero.
+            Decimal mod = B01PRNUD.Value % 6.25M;
+            if ((B01PRNUD.Value >= 6.25M) && (B01PRNUD.Value < 93.76M))
+            {
+                Decimal tmp_sum = (B01PRNUD.Value - mod) / 6.25M;
+                Message1Byte7[3] = Decimal.ToInt32(tmp_sum);
+                updateMessage1();
+            }
+            else if (B01PRNUD.Value < -6.24M)
+            {
+                Decimal tmp_sum = (-(B01PRNUD.Value) - mod) / 6.25M;
+                Message1Byte7[3] = 32 - Decimal.ToInt32(tmp_sum);
+                updateMessage1();
+            }
+            else
+            {
+                Message1Byte7[3] = 0;
+                updateMessage1();
+            }
         }
 
         private void B01LOCCB_CheckedChanged(object sender, EventArgs e)
         {
-
+            Int32 enabled = 1;
+            if (B01LOCCB.Checked) // checked --> disabled
+            {
+                enabled = 0;
+                B01LOCLB.Enabled = true;
+            }
+            else
+            {
+                B01LOCLB.Enabled = false;
+            }
+            Message1Byte7[1] = enabled;
+            updateMessage1();
         }
 
         private void B01SoftStartNUD_ValueChanged(object sender, EventArgs e)
         {
-
+            Message1[2] = Convert.ToInt32(B01SoftStartNUD.Value);
+            updateMessage1();
         }
 
         private void B01MBCB_CheckedChanged(object sender, EventArgs e)
         {
-
+            Int32 b = 0;
+            if (B01MBCB.Checked)
+            {
+                b = 1;
+            }
+            Message1Byte7[0] = b;
+            updateMessage1();
         }
         #endregion
 
@@ -235,6 +248,31 @@ namespace PDM_Message_generator_mk1
         private void label3_Click(object sender, EventArgs e)
         {
         
+        }
+
+        private void label5_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label8_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void label9_Click(object sender, EventArgs e)
+        {
+
+        }
+
+        private void splitContainer1_SplitterMoved(object sender, SplitterEventArgs e)
+        {
+
+        }
+
+        private void menuStrip1_ItemClicked(object sender, ToolStripItemClickedEventArgs e)
+        {
+
         }
 
 
@@ -373,7 +411,7 @@ namespace PDM_Message_generator_mk1
 
         /// <summary>
         /// Uses the same bit layout as UpdateMessage01, reading the output 2 controls and writing
-        /// through UpdateB2Value02 and UpdateB3Value02.
+        /// through UpdateB2Value and UpdateB3Value.
         /// </summary>
         private void UpdateMessage02()
         {
@@ -436,7 +474,7 @@ namespace PDM_Message_generator_mk1
 
             if (B02SoftStartCB.Checked == false)
             {
-                UpdateB2Value02(B2BinaryString);
+                UpdateB2Value(B2BinaryString);
             }
             #endregion
 
@@ -450,8 +488,8 @@ namespace PDM_Message_generator_mk1
                 {
                     B3BinaryString = "0" + B3BinaryString;
                 }
-                UpdateB2Value02(B2BinaryString);
-                UpdateB3Value02(B3BinaryString);
+                UpdateB2Value(B2BinaryString);
+                UpdateB3Value(B3BinaryString);
             }
             #endregion
             #endregion
@@ -522,7 +560,7 @@ namespace PDM_Message_generator_mk1
 
             if (B03SoftStartCB.Checked == false)
             {
-                UpdateB2Value03(B2BinaryString);
+                UpdateB2Value(B2BinaryString);
             }
             #endregion
 
@@ -536,8 +574,8 @@ namespace PDM_Message_generator_mk1
                 {
                     B3BinaryString = "0" + B3BinaryString;
                 }
-                UpdateB2Value03(B2BinaryString);
-                UpdateB3Value03(B3BinaryString);
+                UpdateB2Value(B2BinaryString);
+                UpdateB3Value(B3BinaryString);
             }
             #endregion
 
@@ -652,11 +690,6 @@ namespace PDM_Message_generator_mk1
         }
         #endregion
         #endregion
-        private void label1_Click(object sender, EventArgs e)
-        {
-
-        }
-
         private void label7_Click(object sender, EventArgs e)
         {
 
@@ -806,16 +839,6 @@ namespace PDM_Message_generator_mk1
 
         }
 
-        private void B08ResponseCB_SelectedIndexChanged(object sender, EventArgs e)
-        {
-
-        }
-
-        private void B08PRNUD_ValueChanged(object sender, EventArgs e)
-        {
-
-        }
-
         private void MLNUD(object sender, EventArgs e)
         {
 
@@ -912,11 +935,6 @@ namespace PDM_Message_generator_mk1
         }
 
         private void label154_Click(object sender, EventArgs e)
-        {
-
-        }
-
-        private void RO2NUD_ValueChanged(object sender, EventArgs e)
         {
 
         }

@@ -44,6 +44,9 @@ namespace PDM_Message_generator_mk1
         /// </summary>
         string R01Reset, R02Reset, R03Reset, R04Reset, R05Reset, R06Reset, R07Reset, R08Reset, R09Reset, R10Reset, R11Reset, R12Reset, RFullReset = "0";
 
+        //Checker flags handed to GenMessage and GenMessage12//
+        bool byte01checker, byte02checker, byte03checker, byte04checker, byte05checker, byte06checker, byte07checker, byte08checker, byte09checker, byte10checker, byte11checker, byte12checker;
+
         #region controls
         /// <summary>
         /// Controls created by InitializeComponent. Bnn controls feed the configuration state of
@@ -683,6 +686,45 @@ namespace PDM_Message_generator_mk1
 
 
         }
+        /// <summary>
+        /// Gives the string state the values that match the controls as the designer leaves them.
+        /// </summary>
+        private void initialiseStrings()
+        {
+            B01PR = "1"; B01LOC = "1"; B01Start = "0"; B01ActiveCon = "0"; B01Mode = H2Side; B01Response = "0"; B01LSC = "0";
+            B02PR = "1"; B02LOC = "1"; B02Start = "0"; B02ActiveCon = "0"; B02Mode = H2Side; B02Response = "0"; B02LSC = "0";
+            B03PR = "1"; B03LOC = "1"; B03Start = "0"; B03ActiveCon = "0"; B03Mode = H2Side; B03Response = "0"; B03LSC = "0";
+            B04PR = "1"; B04LOC = "1"; B04Start = "0"; B04ActiveCon = "0"; B04Mode = H2Side; B04Response = "0"; B04LSC = "0";
+            B05PR = "1"; B05LOC = "1"; B05Start = "0"; B05ActiveCon = "0"; B05Mode = H2Side; B05Response = "0"; B05LSC = "0";
+            B06PR = "1"; B06LOC = "1"; B06Start = "0"; B06ActiveCon = "0"; B06Mode = H2Side; B06Response = "0"; B06LSC = "0";
+            B07PR = "1"; B07LOC = "1"; B07Start = "0"; B07ActiveCon = "0"; B07Mode = H2Side; B07Response = "0"; B07LSC = "0";
+            B08PR = "1"; B08LOC = "1"; B08Start = "0"; B08ActiveCon = "0"; B08Mode = H2Side; B08Response = "0"; B08LSC = "0";
+            B09PR = "1"; B09LOC = "1"; B09Start = "0"; B09ActiveCon = "0"; B09Mode = H2Side; B09Response = "0"; B09LSC = "0";
+            B10PR = "1"; B10LOC = "1"; B10Start = "0"; B10ActiveCon = "0"; B10Mode = H2Side; B10Response = "0"; B10LSC = "0";
+            B11PR = "1"; B11LOC = "1"; B11Start = "0"; B11ActiveCon = "0"; B11Mode = H2Side; B11Response = "0"; B11LSC = "0";
+            B12PR = "1"; B12LOC = "1"; B12Start = "0"; B12ActiveCon = "0"; B12Mode = H2Side; B12Response = "0"; B12LSC = "0";
+            C01Current = C02Current = C03Current = C04Current = C05Current = C06Current = C07Current = C08Current = C09Current = C10Current = C11Current = C12Current = "L1";
+            R01Reset = R02Reset = R03Reset = R04Reset = R05Reset = R06Reset = R07Reset = R08Reset = R09Reset = R10Reset = R11Reset = R12Reset = "1";
+        }
+
+        /// <summary>
+        /// Rebuilds the function message of every output; the checker is not read.
+        /// </summary>
+        private void GenMessage(bool checker)
+        {
+            updateMessage1(); updateMessage2(); updateMessage3(); updateMessage4(); updateMessage5(); updateMessage6();
+            updateMessage7(); updateMessage8(); updateMessage9(); updateMessage10(); updateMessage11(); updateMessage12();
+        }
+
+        /// <summary>
+        /// Rebuilds both run-time flag bytes; the checker is not read.
+        /// </summary>
+        private void GenMessage12(bool checker)
+        {
+            updateR0();
+            updateR1();
+        }
+
         class Converters
         {
             /// <summary>
@@ -717,7 +759,7 @@ namespace PDM_Message_generator_mk1
         /// result does not depend on which button raised the event. If neither button is checked,
         /// B01Mode keeps its previous value.
         /// </summary>
-        private void radioButton2_CheckedChanged(object sender, EventArgs e)
+        private void radioButton2_CheckedChanged_2(object sender, EventArgs e)
         {
 
             if (B01ModeSelectRB1.Checked == true)
@@ -771,7 +813,30 @@ namespace PDM_Message_generator_mk1
 
         private void Form1_Load(object sender, EventArgs e)
         {
+            // Shows every message before the user touches a control.
+            GenMessage(byte01checker);
+            GenMessage12(byte12checker);
+            updateCommand1(); updateCommand2(); updateCommand3(); updateCommand4(); updateCommand5(); updateCommand6();
+            updateCommand7(); updateCommand8(); updateCommand9(); updateCommand10(); updateCommand11(); updateCommand12();
+        }
 
+        /// <summary>
+        /// File > Manual: shows Manual.txt from beside the program in a read-only window of its own,
+        /// so the generator stays usable.
+        /// </summary>
+        private void helpToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            TextBox manualText = new TextBox();
+            manualText.Multiline = true;
+            manualText.ReadOnly = true;
+            manualText.ScrollBars = ScrollBars.Vertical;
+            manualText.Dock = DockStyle.Fill;
+            manualText.Text = System.IO.File.ReadAllText(System.IO.Path.Combine(Application.StartupPath, "Manual.txt"));
+            Form manual = new Form();
+            manual.Text = "Manual";
+            manual.Size = new Size(640, 480);
+            manual.Controls.Add(manualText);
+            manual.Show();
         }
 
         private void autoScaleBaseSize_SelectedIndexChanged_1(object sender, EventArgs e)
@@ -817,7 +882,7 @@ namespace PDM_Message_generator_mk1
         /// Regenerates on every selection change of the LSC combo box. B02Mode is refreshed first
         /// so the message uses the current radio state.
         /// </summary>
-        private void B02LSCCB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B02LSCCB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             if (B02ModeSelectRB1.Checked == true)
             { B02Mode = H1Side; }
@@ -847,7 +912,7 @@ namespace PDM_Message_generator_mk1
         /// regenerating so the message never carries a Mode from before the radio buttons were last
         /// read.
         /// </summary>
-        private void B02PRCB_CheckedChanged(object sender, EventArgs e)
+        private void B02PRCB_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B02PRCB.Checked == true)
             {
@@ -867,7 +932,7 @@ namespace PDM_Message_generator_mk1
         /// LOC flag for output 02. Both branches regenerate. Unlike its siblings, this handler does
         /// not refresh B02Mode and uses the value the last mode-reading handler stored.
         /// </summary>
-        private void B02LOCCB_CheckedChanged(object sender, EventArgs e)
+        private void B02LOCCB_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B02LOCCB.Checked == true)
             {
@@ -894,6 +959,8 @@ namespace PDM_Message_generator_mk1
             }
             else
                 B02Start = "0";
+            B02SoftStartNUD.Enabled = B02SoftStartCB.Checked;
+            Message2[2] = B02SoftStartCB.Checked ? Convert.ToInt32(B02SoftStartNUD.Value) : 0;
             if (B02ModeSelectRB1.Checked == true)
             { B02Mode = H1Side; }
             else if (B02ModeSelectRB2.Checked == true)
@@ -920,7 +987,7 @@ namespace PDM_Message_generator_mk1
         /// Same body as the RB1 handler, so Mode is always derived from the pair, never from which
         /// button fired.
         /// </summary>
-        private void B02ModeSelectRB2_CheckedChanged(object sender, EventArgs e)
+        private void B02ModeSelectRB2_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B02ModeSelectRB1.Checked == true)
             { B02Mode = H1Side; }
@@ -933,7 +1000,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// ActiveCon flag for output 02, taken from the MBCB box: "1" when ticked.
         /// </summary>
-        private void B02MBCB_CheckedChanged(object sender, EventArgs e)
+        private void B02MBCB_CheckedChanged_1(object sender, EventArgs e)
         {
 
             if (B02MBCB.Checked == true)
@@ -973,7 +1040,7 @@ namespace PDM_Message_generator_mk1
         /// Setting Checked to the value it already has raises no event, so while the box is ticked
         /// a value change does not regenerate here.
         /// </summary>
-        private void B02PRNUD_ValueChanged(object sender, EventArgs e)
+        private void B02PRNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B02PRCB.Checked = true;
         }
@@ -982,7 +1049,7 @@ namespace PDM_Message_generator_mk1
         /// Same rule as the PR box: this only regenerates when the soft-start box was previously
         /// unticked.
         /// </summary>
-        private void B02SoftStartNUD_ValueChanged(object sender, EventArgs e)
+        private void B02SoftStartNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B02SoftStartCB.Checked = true;
         }
@@ -992,7 +1059,7 @@ namespace PDM_Message_generator_mk1
         /// regenerates first, before B02Mode is refreshed. The call at the end then regenerates
         /// again with the refreshed Mode.
         /// </summary>
-        private void B02LOCLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B02LOCLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
 
             B02LOCCB.Checked = true;
@@ -1006,11 +1073,11 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Command 02 ------------------------------------// 
         #region command2 tools
-        private void C02HsideRB1_CheckedChanged(object sender, EventArgs e)
+        private void C02HsideRB1_CheckedChanged_1(object sender, EventArgs e)
         {
         }
 
-        private void C02HsideRB2_CheckedChanged(object sender, EventArgs e)
+        private void C02HsideRB2_CheckedChanged_1(object sender, EventArgs e)
         {
 
 
@@ -1019,7 +1086,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Only regenerates. C02Current is not written from the list selection here.
         /// </summary>
-        private void C02CurrentLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void C02CurrentLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
          
             GenMessage(byte02checker);
@@ -1033,7 +1100,7 @@ namespace PDM_Message_generator_mk1
         /// Auto-reset ticked stores "1". Unticked stores "L1" or "L2" according to the high-side
         /// radio pair.
         /// </summary>
-        private void C02AutoResetCB_CheckedChanged(object sender, EventArgs e)
+        private void C02AutoResetCB_CheckedChanged_1(object sender, EventArgs e)
         {
             if (C02AutoResetCB.Checked == true)
             {
@@ -1061,7 +1128,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Byte 3 ---------------------------------------------//
         #region Byte3Stuff
-        private void B03PRCB_CheckedChanged(object sender, EventArgs e)
+        private void B03PRCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // Output 03 follows the same pattern as output 02: the PR flag is "1" when ticked,
             // Mode is refreshed, then the message is regenerated.
@@ -1082,7 +1149,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Both branches regenerate. B03Mode is not refreshed here and keeps its last stored value.
         /// </summary>
-        private void B03LOCCB_CheckedChanged(object sender, EventArgs e)
+        private void B03LOCCB_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B03LOCCB.Checked == true)
             {
@@ -1105,6 +1172,8 @@ namespace PDM_Message_generator_mk1
             }
             else
                 B03Start = "0";
+            B03SoftStartNUD.Enabled = B03SoftStartCB.Checked;
+            Message3[2] = B03SoftStartCB.Checked ? Convert.ToInt32(B03SoftStartNUD.Value) : 0;
             if (B03ModeSelectRB1.Checked == true)
             { B03Mode = H1Side; }
             else if (B03ModeSelectRB2.Checked == true)
@@ -1117,7 +1186,7 @@ namespace PDM_Message_generator_mk1
         /// The RB1 and RB2 handlers share one body. One switch can regenerate twice, once for each
         /// button's CheckedChanged.
         /// </summary>
-        private void B03ModeSelectRB1_CheckedChanged(object sender, EventArgs e)
+        private void B03ModeSelectRB1_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B03ModeSelectRB1.Checked == true)
             { B03Mode = H1Side; }
@@ -1137,7 +1206,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte03checker);
         }
 
-        private void B03MBCB_CheckedChanged(object sender, EventArgs e)
+        private void B03MBCB_CheckedChanged_1(object sender, EventArgs e)
         {
 
             if (B03MBCB.Checked == true)
@@ -1167,7 +1236,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte03checker);
         }
 
-        private void B03LSCCB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B03LSCCB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             if (B03ModeSelectRB1.Checked == true)
             { B03Mode = H1Side; }
@@ -1193,12 +1262,12 @@ namespace PDM_Message_generator_mk1
         /// Ticks PR. This only regenerates, through the checkbox handler, when the box was
         /// unticked.
         /// </summary>
-        private void B03PRNUD_ValueChanged(object sender, EventArgs e)
+        private void B03PRNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B03PRCB.Checked = true;
         }
 
-        private void B03SoftStartNUD_ValueChanged(object sender, EventArgs e)
+        private void B03SoftStartNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B03SoftStartCB.Checked = true;
         }
@@ -1207,7 +1276,7 @@ namespace PDM_Message_generator_mk1
         /// Ticking LOCCB may regenerate once through its own handler, and the call below
         /// regenerates again after B03Mode is refreshed.
         /// </summary>
-        private void B03LOCLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B03LOCLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
 
             B03LOCCB.Checked = true;
@@ -1223,11 +1292,11 @@ namespace PDM_Message_generator_mk1
         #endregion
         #region command3 stuff
 
-        private void C03HsideRB1_CheckedChanged(object sender, EventArgs e)
+        private void C03HsideRB1_CheckedChanged_1(object sender, EventArgs e)
         {
         }
 
-        private void C03HsideRB2_CheckedChanged(object sender, EventArgs e)
+        private void C03HsideRB2_CheckedChanged_1(object sender, EventArgs e)
         {
 
         }
@@ -1235,7 +1304,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates only. C03Current is not taken from the list selection.
         /// </summary>
-        private void C03CurrentLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void C03CurrentLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             GenMessage(byte03checker);
         }
@@ -1245,7 +1314,7 @@ namespace PDM_Message_generator_mk1
 
         }
 
-        private void C03AutoResetCB_CheckedChanged(object sender, EventArgs e)
+        private void C03AutoResetCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // "1" for auto-reset. Otherwise "L1" or "L2" from the high-side radios; with neither
             // checked, C03Current is left unchanged.
@@ -1267,7 +1336,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Byte 4 ---------------------------------------------//
         #region byte4stuff
-        private void B04PRCB_CheckedChanged(object sender, EventArgs e)
+        private void B04PRCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // PR flag for output 04, then Mode refresh, then regeneration.
             if (B04PRCB.Checked == true)
@@ -1287,7 +1356,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates in both branches without refreshing B04Mode.
         /// </summary>
-        private void B04LOCCB_CheckedChanged(object sender, EventArgs e)
+        private void B04LOCCB_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B04LOCCB.Checked == true)
             {
@@ -1310,6 +1379,8 @@ namespace PDM_Message_generator_mk1
             }
             else
                 B04Start = "0";
+            B04SoftStartNUD.Enabled = B04SoftStartCB.Checked;
+            Message4[2] = B04SoftStartCB.Checked ? Convert.ToInt32(B04SoftStartNUD.Value) : 0;
             if (B04ModeSelectRB1.Checked == true)
             { B04Mode = H1Side; }
             else if (B04ModeSelectRB2.Checked == true)
@@ -1322,7 +1393,7 @@ namespace PDM_Message_generator_mk1
         /// Shared radio body. Mode comes from the pair, and a switch may regenerate once per
         /// button.
         /// </summary>
-        private void B04ModeSelectRB1_CheckedChanged(object sender, EventArgs e)
+        private void B04ModeSelectRB1_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B04ModeSelectRB1.Checked == true)
             { B04Mode = H1Side; }
@@ -1332,7 +1403,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte04checker);
         }
 
-        private void B04ModeSelectRB2_CheckedChanged(object sender, EventArgs e)
+        private void B04ModeSelectRB2_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B04ModeSelectRB1.Checked == true)
             { B04Mode = H1Side; }
@@ -1342,7 +1413,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte04checker);
         }
 
-        private void B04MBCB_CheckedChanged(object sender, EventArgs e)
+        private void B04MBCB_CheckedChanged_1(object sender, EventArgs e)
         {
 
             if (B04MBCB.Checked == true)
@@ -1372,7 +1443,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte04checker);
         }
 
-        private void B04LSCCB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B04LSCCB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             if (B04ModeSelectRB1.Checked == true)
             { B04Mode = H1Side; }
@@ -1398,12 +1469,12 @@ namespace PDM_Message_generator_mk1
         /// Ticks PR. Setting Checked when it is already true raises no event, so no regeneration
         /// follows then.
         /// </summary>
-        private void B04PRNUD_ValueChanged(object sender, EventArgs e)
+        private void B04PRNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B04PRCB.Checked = true;
         }
 
-        private void B04SoftStartNUD_ValueChanged(object sender, EventArgs e)
+        private void B04SoftStartNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B04SoftStartCB.Checked = true;
         }
@@ -1412,7 +1483,7 @@ namespace PDM_Message_generator_mk1
         /// Can regenerate twice: once through B04LOCCB_CheckedChanged if the box changes, and once
         /// below after Mode is refreshed.
         /// </summary>
-        private void B04LOCLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B04LOCLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
 
             B04LOCCB.Checked = true;
@@ -1437,11 +1508,11 @@ namespace PDM_Message_generator_mk1
         //----------------------------------------------------------------- Command 04 ------------------------------------// 
         #region commmand04stuff
 
-        private void C04HsideRB1_CheckedChanged(object sender, EventArgs e)
+        private void C04HsideRB1_CheckedChanged_1(object sender, EventArgs e)
         {
         }
 
-        private void C04HsideRB2_CheckedChanged(object sender, EventArgs e)
+        private void C04HsideRB2_CheckedChanged_1(object sender, EventArgs e)
         {
 
 
@@ -1450,7 +1521,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Only regenerates. C04Current is untouched.
         /// </summary>
-        private void C04CurrentLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void C04CurrentLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
           
             GenMessage(byte04checker);
@@ -1460,7 +1531,7 @@ namespace PDM_Message_generator_mk1
         {
         }
 
-        private void C04AutoResetCB_CheckedChanged(object sender, EventArgs e)
+        private void C04AutoResetCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // Auto-reset gives "1". Otherwise the high-side radio picks "L1" or "L2", and with
             // neither checked the old value stays.
@@ -1490,7 +1561,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Byte 5 ---------------------------------------------//
         #region byte5stuff
-        private void B05PRCB_CheckedChanged(object sender, EventArgs e)
+        private void B05PRCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // PR flag for output 05, with Mode refreshed before regeneration.
             if (B05PRCB.Checked == true)
@@ -1510,7 +1581,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// B05Mode is not refreshed here. Both branches regenerate.
         /// </summary>
-        private void B05LOCCB_CheckedChanged(object sender, EventArgs e)
+        private void B05LOCCB_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B05LOCCB.Checked == true)
             {
@@ -1533,6 +1604,8 @@ namespace PDM_Message_generator_mk1
             }
             else
                 B05Start = "0";
+            B05SoftStartNUD.Enabled = B05SoftStartCB.Checked;
+            Message5[2] = B05SoftStartCB.Checked ? Convert.ToInt32(B05SoftStartNUD.Value) : 0;
             if (B05ModeSelectRB1.Checked == true)
             { B05Mode = H1Side; }
             else if (B05ModeSelectRB2.Checked == true)
@@ -1544,7 +1617,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Shared with the RB2 handler. Mode is read from both buttons.
         /// </summary>
-        private void B05ModeSelectRB1_CheckedChanged(object sender, EventArgs e)
+        private void B05ModeSelectRB1_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B05ModeSelectRB1.Checked == true)
             { B05Mode = H1Side; }
@@ -1554,7 +1627,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte05checker);
         }
 
-        private void B05ModeSelectRB2_CheckedChanged(object sender, EventArgs e)
+        private void B05ModeSelectRB2_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B05ModeSelectRB1.Checked == true)
             { B05Mode = H1Side; }
@@ -1564,7 +1637,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte05checker);
         }
 
-        private void B05MBCB_CheckedChanged(object sender, EventArgs e)
+        private void B05MBCB_CheckedChanged_1(object sender, EventArgs e)
         {
 
             if (B05MBCB.Checked == true)
@@ -1594,7 +1667,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte05checker);
         }
 
-        private void B05LSCCB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B05LSCCB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             if (B05ModeSelectRB1.Checked == true)
             { B05Mode = H1Side; }
@@ -1618,12 +1691,12 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regeneration happens only if this tick changes the box's state.
         /// </summary>
-        private void B05PRNUD_ValueChanged(object sender, EventArgs e)
+        private void B05PRNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B05PRCB.Checked = true;
         }
 
-        private void B05SoftStartNUD_ValueChanged(object sender, EventArgs e)
+        private void B05SoftStartNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B05SoftStartCB.Checked = true;
         }
@@ -1632,7 +1705,7 @@ namespace PDM_Message_generator_mk1
         /// Ticking LOCCB may regenerate before Mode is refreshed. The final call regenerates with
         /// the refreshed Mode.
         /// </summary>
-        private void B05LOCLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B05LOCLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
 
             B05LOCCB.Checked = true;
@@ -1653,11 +1726,11 @@ namespace PDM_Message_generator_mk1
         //----------------------------------------------------------------- Command 05 ------------------------------------// 
         #region Cmmand05stuff
 
-        private void C05HsideRB1_CheckedChanged(object sender, EventArgs e)
+        private void C05HsideRB1_CheckedChanged_1(object sender, EventArgs e)
         {
         }
 
-        private void C05HsideRB2_CheckedChanged(object sender, EventArgs e)
+        private void C05HsideRB2_CheckedChanged_1(object sender, EventArgs e)
         {
 
 
@@ -1666,7 +1739,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates without writing C05Current.
         /// </summary>
-        private void C05CurrentLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void C05CurrentLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             GenMessage(byte05checker);
         }
@@ -1675,7 +1748,7 @@ namespace PDM_Message_generator_mk1
         {
         }
 
-        private void C05AutoResetCB_CheckedChanged(object sender, EventArgs e)
+        private void C05AutoResetCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // "1" when auto-reset is ticked. Otherwise "L1" or "L2"; the value is unchanged if
             // neither radio is checked.
@@ -1702,7 +1775,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Byte 6 ---------------------------------------------//
         #region B6STUFF
-        private void B06PRCB_CheckedChanged(object sender, EventArgs e)
+        private void B06PRCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // PR flag for output 06, then Mode refresh, then regeneration.
             if (B06PRCB.Checked == true)
@@ -1722,7 +1795,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates in both branches. B06Mode keeps its last stored value.
         /// </summary>
-        private void B06LOCCB_CheckedChanged(object sender, EventArgs e)
+        private void B06LOCCB_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B06LOCCB.Checked == true)
             {
@@ -1745,6 +1818,8 @@ namespace PDM_Message_generator_mk1
             }
             else
                 B06Start = "0";
+            B06SoftStartNUD.Enabled = B06SoftStartCB.Checked;
+            Message6[2] = B06SoftStartCB.Checked ? Convert.ToInt32(B06SoftStartNUD.Value) : 0;
             if (B06ModeSelectRB1.Checked == true)
             { B06Mode = H1Side; }
             else if (B06ModeSelectRB2.Checked == true)
@@ -1766,7 +1841,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte06checker);
         }
 
-        private void B06ModeSelectRB2_CheckedChanged(object sender, EventArgs e)
+        private void B06ModeSelectRB2_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B06ModeSelectRB1.Checked == true)
             { B06Mode = H1Side; }
@@ -1776,7 +1851,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte06checker);
         }
 
-        private void B06MBCB_CheckedChanged(object sender, EventArgs e)
+        private void B06MBCB_CheckedChanged_1(object sender, EventArgs e)
         {
 
             if (B06MBCB.Checked == true)
@@ -1806,7 +1881,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte06checker);
         }
 
-        private void B06LSCCB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B06LSCCB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             if (B06ModeSelectRB1.Checked == true)
             { B06Mode = H1Side; }
@@ -1831,12 +1906,12 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// A value change regenerates only when PR was unticked before.
         /// </summary>
-        private void B06PRNUD_ValueChanged(object sender, EventArgs e)
+        private void B06PRNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B06PRCB.Checked = true;
         }
 
-        private void B06SoftStartNUD_ValueChanged(object sender, EventArgs e)
+        private void B06SoftStartNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B06SoftStartCB.Checked = true;
         }
@@ -1844,7 +1919,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// May regenerate twice, first with the old B06Mode and then with the refreshed one.
         /// </summary>
-        private void B06LOCLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B06LOCLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
 
             B06LOCCB.Checked = true;
@@ -1867,11 +1942,11 @@ namespace PDM_Message_generator_mk1
         //----------------------------------------------------------------- Command 06 ------------------------------------// 
         #region command06stuff
 
-        private void C06HsideRB1_CheckedChanged(object sender, EventArgs e)
+        private void C06HsideRB1_CheckedChanged_1(object sender, EventArgs e)
         {
         }
 
-        private void C06HsideRB2_CheckedChanged(object sender, EventArgs e)
+        private void C06HsideRB2_CheckedChanged_1(object sender, EventArgs e)
         {
 
 
@@ -1880,7 +1955,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates only. C06Current is not written.
         /// </summary>
-        private void C06CurrentLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void C06CurrentLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             
             GenMessage(byte06checker);
@@ -1890,7 +1965,7 @@ namespace PDM_Message_generator_mk1
         {
         }
 
-        private void C06AutoResetCB_CheckedChanged(object sender, EventArgs e)
+        private void C06AutoResetCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // Auto-reset gives "1". Otherwise the high-side radio gives "L1" or "L2", and with
             // neither checked C06Current is left as it was.
@@ -1917,7 +1992,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Byte 7 ---------------------------------------------//
         #region Byte7stuff
-        private void B07PRCB_CheckedChanged(object sender, EventArgs e)
+        private void B07PRCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // PR flag for output 07, then Mode refresh, then regeneration.
             if (B07PRCB.Checked == true)
@@ -1937,7 +2012,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// B07Mode is not refreshed. Both branches regenerate.
         /// </summary>
-        private void B07LOCCB_CheckedChanged(object sender, EventArgs e)
+        private void B07LOCCB_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B07LOCCB.Checked == true)
             {
@@ -1960,6 +2035,8 @@ namespace PDM_Message_generator_mk1
             }
             else
                 B07Start = "0";
+            B07SoftStartNUD.Enabled = B07SoftStartCB.Checked;
+            Message7[2] = B07SoftStartCB.Checked ? Convert.ToInt32(B07SoftStartNUD.Value) : 0;
             if (B07ModeSelectRB1.Checked == true)
             { B07Mode = H1Side; }
             else if (B07ModeSelectRB2.Checked == true)
@@ -1971,7 +2048,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Mode comes from the pair, and one switch may regenerate once per button.
         /// </summary>
-        private void B07ModeSelectRB1_CheckedChanged(object sender, EventArgs e)
+        private void B07ModeSelectRB1_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B07ModeSelectRB1.Checked == true)
             { B07Mode = H1Side; }
@@ -1981,7 +2058,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte07checker);
         }
 
-        private void B07ModeSelectRB2_CheckedChanged(object sender, EventArgs e)
+        private void B07ModeSelectRB2_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B07ModeSelectRB1.Checked == true)
             { B07Mode = H1Side; }
@@ -1991,7 +2068,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte07checker);
         }
 
-        private void B07MBCB_CheckedChanged(object sender, EventArgs e)
+        private void B07MBCB_CheckedChanged_1(object sender, EventArgs e)
         {
 
             if (B07MBCB.Checked == true)
@@ -2021,7 +2098,7 @@ namespace PDM_Message_generator_mk1
 
         }
 
-        private void B07LSCCB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B07LSCCB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             if (B07ModeSelectRB1.Checked == true)
             { B07Mode = H1Side; }
@@ -2046,12 +2123,12 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates, through the checkbox, only when PR was previously unticked.
         /// </summary>
-        private void B07PRNUD_ValueChanged(object sender, EventArgs e)
+        private void B07PRNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B07PRCB.Checked = true;
         }
 
-        private void B07SoftStartNUD_ValueChanged(object sender, EventArgs e)
+        private void B07SoftStartNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B07SoftStartCB.Checked = true;
         }
@@ -2060,7 +2137,7 @@ namespace PDM_Message_generator_mk1
         /// Ticking LOCCB may regenerate before Mode is refreshed. The last call uses the refreshed
         /// Mode.
         /// </summary>
-        private void B07LOCLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B07LOCLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
 
             B07LOCCB.Checked = true;
@@ -2083,11 +2160,11 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Command 07 ------------------------------------// 
         #region Command07stuff
-        private void C07HsideRB1_CheckedChanged(object sender, EventArgs e)
+        private void C07HsideRB1_CheckedChanged_1(object sender, EventArgs e)
         {
         }
 
-        private void C07HsideRB2_CheckedChanged(object sender, EventArgs e)
+        private void C07HsideRB2_CheckedChanged_1(object sender, EventArgs e)
         {
 
 
@@ -2096,7 +2173,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates only. C07Current stays as set by the auto-reset handler.
         /// </summary>
-        private void C07CurrentLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void C07CurrentLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
            
             GenMessage(byte07checker);
@@ -2106,7 +2183,7 @@ namespace PDM_Message_generator_mk1
         {
         }
 
-        private void C07AutoResetCB_CheckedChanged(object sender, EventArgs e)
+        private void C07AutoResetCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // "1" for auto-reset. Otherwise "L1" or "L2", or unchanged when no high-side radio is
             // checked.
@@ -2133,7 +2210,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Byte 8 ---------------------------------------------//
         #region Byte8stuff
-        private void B08PRCB_CheckedChanged(object sender, EventArgs e)
+        private void B08PRCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // PR flag for output 08, then Mode refresh, then regeneration.
             if (B08PRCB.Checked == true)
@@ -2153,7 +2230,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Both branches regenerate. B08Mode is not refreshed.
         /// </summary>
-        private void B08LOCCB_CheckedChanged(object sender, EventArgs e)
+        private void B08LOCCB_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B08LOCCB.Checked == true)
             {
@@ -2176,6 +2253,8 @@ namespace PDM_Message_generator_mk1
             }
             else
                 B08Start = "0";
+            B08SoftStartNUD.Enabled = B08SoftStartCB.Checked;
+            Message8[2] = B08SoftStartCB.Checked ? Convert.ToInt32(B08SoftStartNUD.Value) : 0;
             if (B08ModeSelectRB1.Checked == true)
             { B08Mode = H1Side; }
             else if (B08ModeSelectRB2.Checked == true)
@@ -2187,7 +2266,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Shared radio body. A single switch may regenerate twice.
         /// </summary>
-        private void B08ModeSelectRB1_CheckedChanged(object sender, EventArgs e)
+        private void B08ModeSelectRB1_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B08ModeSelectRB1.Checked == true)
             { B08Mode = H1Side; }
@@ -2197,7 +2276,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte08checker);
         }
 
-        private void B08ModeSelectRB2_CheckedChanged(object sender, EventArgs e)
+        private void B08ModeSelectRB2_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B08ModeSelectRB1.Checked == true)
             { B08Mode = H1Side; }
@@ -2207,7 +2286,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte08checker);
         }
 
-        private void B08MBCB_CheckedChanged(object sender, EventArgs e)
+        private void B08MBCB_CheckedChanged_1(object sender, EventArgs e)
         {
 
             if (B08MBCB.Checked == true)
@@ -2237,7 +2316,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte08checker);
         }
 
-        private void B08LSCCB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B08LSCCB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             if (B08ModeSelectRB1.Checked == true)
             { B08Mode = H1Side; }
@@ -2261,12 +2340,12 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// No event, and so no regeneration, if PR is already ticked.
         /// </summary>
-        private void B08PRNUD_ValueChanged(object sender, EventArgs e)
+        private void B08PRNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B08PRCB.Checked = true;
         }
 
-        private void B08SoftStartNUD_ValueChanged(object sender, EventArgs e)
+        private void B08SoftStartNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B08SoftStartCB.Checked = true;
         }
@@ -2275,7 +2354,7 @@ namespace PDM_Message_generator_mk1
         /// Possible double regeneration: through LOCCB's handler first, then here with the
         /// refreshed Mode.
         /// </summary>
-        private void B08LOCLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B08LOCLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
 
             B08LOCCB.Checked = true;
@@ -2298,11 +2377,11 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Command 08 ------------------------------------// 
         #region Command08Stuff
-        private void C08HsideRB1_CheckedChanged(object sender, EventArgs e)
+        private void C08HsideRB1_CheckedChanged_1(object sender, EventArgs e)
         {
         }
 
-        private void C08HsideRB2_CheckedChanged(object sender, EventArgs e)
+        private void C08HsideRB2_CheckedChanged_1(object sender, EventArgs e)
         {
 
 
@@ -2311,7 +2390,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates without updating C08Current.
         /// </summary>
-        private void C08CurrentLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void C08CurrentLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             GenMessage(byte08checker);
         }
@@ -2320,7 +2399,7 @@ namespace PDM_Message_generator_mk1
         {
         }
 
-        private void C08AutoResetCB_CheckedChanged(object sender, EventArgs e)
+        private void C08AutoResetCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // Auto-reset gives "1". Otherwise the high-side radios give "L1" or "L2", with the old
             // value kept if neither is checked.
@@ -2347,7 +2426,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Byte 9 ---------------------------------------------//
         #region Byte9Stuff
-        private void B09PRCB_CheckedChanged(object sender, EventArgs e)
+        private void B09PRCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // PR flag for output 09, then Mode refresh, then regeneration.
             if (B09PRCB.Checked == true)
@@ -2367,7 +2446,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates in both branches and leaves B09Mode as stored.
         /// </summary>
-        private void B09LOCCB_CheckedChanged(object sender, EventArgs e)
+        private void B09LOCCB_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B09LOCCB.Checked == true)
             {
@@ -2390,6 +2469,8 @@ namespace PDM_Message_generator_mk1
             }
             else
                 B09Start = "0";
+            B09SoftStartNUD.Enabled = B09SoftStartCB.Checked;
+            Message9[2] = B09SoftStartCB.Checked ? Convert.ToInt32(B09SoftStartNUD.Value) : 0;
             if (B09ModeSelectRB1.Checked == true)
             { B09Mode = H1Side; }
             else if (B09ModeSelectRB2.Checked == true)
@@ -2401,7 +2482,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Mode is read from both buttons. A switch may run this and the RB2 handler.
         /// </summary>
-        private void B09ModeSelectRB1_CheckedChanged(object sender, EventArgs e)
+        private void B09ModeSelectRB1_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B09ModeSelectRB1.Checked == true)
             { B09Mode = H1Side; }
@@ -2411,7 +2492,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte09checker);
         }
 
-        private void B09ModeSelectRB2_CheckedChanged(object sender, EventArgs e)
+        private void B09ModeSelectRB2_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B09ModeSelectRB1.Checked == true)
             { B09Mode = H1Side; }
@@ -2421,7 +2502,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte09checker);
         }
 
-        private void B09MBCB_CheckedChanged(object sender, EventArgs e)
+        private void B09MBCB_CheckedChanged_1(object sender, EventArgs e)
         {
 
             if (B09MBCB.Checked == true)
@@ -2451,7 +2532,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte09checker);
         }
 
-        private void B09LSCCB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B09LSCCB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             if (B09ModeSelectRB1.Checked == true)
             { B09Mode = H1Side; }
@@ -2475,12 +2556,12 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Only a state change of PR regenerates. An already ticked box raises nothing.
         /// </summary>
-        private void B09PRNUD_ValueChanged(object sender, EventArgs e)
+        private void B09PRNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B09PRCB.Checked = true;
         }
 
-        private void B09SoftStartNUD_ValueChanged(object sender, EventArgs e)
+        private void B09SoftStartNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B09SoftStartCB.Checked = true;
         }
@@ -2488,7 +2569,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// May regenerate with the old B09Mode first, then again with the refreshed one.
         /// </summary>
-        private void B09LOCLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B09LOCLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
 
             B09LOCCB.Checked = true;
@@ -2512,11 +2593,11 @@ namespace PDM_Message_generator_mk1
         //----------------------------------------------------------------- Command 09 ------------------------------------// 
         #region Command09Stuff
 
-        private void C09HsideRB1_CheckedChanged(object sender, EventArgs e)
+        private void C09HsideRB1_CheckedChanged_1(object sender, EventArgs e)
         {
         }
 
-        private void C09HsideRB2_CheckedChanged(object sender, EventArgs e)
+        private void C09HsideRB2_CheckedChanged_1(object sender, EventArgs e)
         {
 
 
@@ -2525,7 +2606,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates only. C09Current is unchanged here.
         /// </summary>
-        private void C09CurrentLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void C09CurrentLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
            
             GenMessage(byte09checker);
@@ -2535,7 +2616,7 @@ namespace PDM_Message_generator_mk1
         {
         }
 
-        private void C09AutoResetCB_CheckedChanged(object sender, EventArgs e)
+        private void C09AutoResetCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // "1" for auto-reset. Otherwise "L1" or "L2" from the radios, or the old value if
             // neither is checked.
@@ -2562,7 +2643,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Byte 10 ---------------------------------------------//
         #region Byte10stuff
-        private void B10PRCB_CheckedChanged(object sender, EventArgs e)
+        private void B10PRCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // PR flag for output 10, then Mode refresh, then regeneration.
             if (B10PRCB.Checked == true)
@@ -2582,7 +2663,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// B10Mode is not refreshed here. Both branches regenerate.
         /// </summary>
-        private void B10LOCCB_CheckedChanged(object sender, EventArgs e)
+        private void B10LOCCB_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B10LOCCB.Checked == true)
             {
@@ -2605,6 +2686,8 @@ namespace PDM_Message_generator_mk1
             }
             else
                 B10Start = "0";
+            B10SoftStartNUD.Enabled = B10SoftStartCB.Checked;
+            Message10[2] = B10SoftStartCB.Checked ? Convert.ToInt32(B10SoftStartNUD.Value) : 0;
             if (B10ModeSelectRB1.Checked == true)
             { B10Mode = H1Side; }
             else if (B10ModeSelectRB2.Checked == true)
@@ -2616,7 +2699,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Shared radio body. The result depends only on which button is checked.
         /// </summary>
-        private void B10ModeSelectRB1_CheckedChanged(object sender, EventArgs e)
+        private void B10ModeSelectRB1_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B10ModeSelectRB1.Checked == true)
             { B10Mode = H1Side; }
@@ -2626,7 +2709,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte10checker);
         }
 
-        private void B10ModeSelectRB2_CheckedChanged(object sender, EventArgs e)
+        private void B10ModeSelectRB2_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B10ModeSelectRB1.Checked == true)
             { B10Mode = H1Side; }
@@ -2636,7 +2719,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte10checker);
         }
 
-        private void B10MBCB_CheckedChanged(object sender, EventArgs e)
+        private void B10MBCB_CheckedChanged_1(object sender, EventArgs e)
         {
 
             if (B10MBCB.Checked == true)
@@ -2666,7 +2749,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte10checker);
         }
 
-        private void B10LSCCB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B10LSCCB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             if (B10ModeSelectRB1.Checked == true)
             { B10Mode = H1Side; }
@@ -2690,12 +2773,12 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// A value change regenerates only if PR was unticked.
         /// </summary>
-        private void B10PRNUD_ValueChanged(object sender, EventArgs e)
+        private void B10PRNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B10PRCB.Checked = true;
         }
 
-        private void B10SoftStartNUD_ValueChanged(object sender, EventArgs e)
+        private void B10SoftStartNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B10SoftStartCB.Checked = true;
         }
@@ -2703,7 +2786,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Ticking LOCCB can regenerate before Mode is refreshed. The last call regenerates again.
         /// </summary>
-        private void B10LOCLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B10LOCLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
 
             B10LOCCB.Checked = true;
@@ -2727,11 +2810,11 @@ namespace PDM_Message_generator_mk1
         //----------------------------------------------------------------- Command 10 ------------------------------------// 
         #region Command10 Stuff
 
-        private void C10HsideRB1_CheckedChanged(object sender, EventArgs e)
+        private void C10HsideRB1_CheckedChanged_1(object sender, EventArgs e)
         {
         }
 
-        private void C10HsideRB2_CheckedChanged(object sender, EventArgs e)
+        private void C10HsideRB2_CheckedChanged_1(object sender, EventArgs e)
         {
 
 
@@ -2740,7 +2823,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates only. C10Current is not written from the selection.
         /// </summary>
-        private void C10CurrentLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void C10CurrentLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
           
             GenMessage(byte10checker);
@@ -2750,7 +2833,7 @@ namespace PDM_Message_generator_mk1
         {
         }
 
-        private void C10AutoResetCB_CheckedChanged(object sender, EventArgs e)
+        private void C10AutoResetCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // Auto-reset gives "1". Otherwise "L1" or "L2", and the value is unchanged if no
             // high-side radio is checked.
@@ -2777,7 +2860,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Byte 11 ---------------------------------------------//
         #region B11Stuff
-        private void B11PRCB_CheckedChanged(object sender, EventArgs e)
+        private void B11PRCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // PR flag for output 11, then Mode refresh, then regeneration.
             if (B11PRCB.Checked == true)
@@ -2797,7 +2880,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates in both branches. B11Mode keeps its last value.
         /// </summary>
-        private void B11LOCCB_CheckedChanged(object sender, EventArgs e)
+        private void B11LOCCB_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B11LOCCB.Checked == true)
             {
@@ -2820,6 +2903,8 @@ namespace PDM_Message_generator_mk1
             }
             else
                 B11Start = "0";
+            B11SoftStartNUD.Enabled = B11SoftStartCB.Checked;
+            Message11[2] = B11SoftStartCB.Checked ? Convert.ToInt32(B11SoftStartNUD.Value) : 0;
             if (B11ModeSelectRB1.Checked == true)
             { B11Mode = H1Side; }
             else if (B11ModeSelectRB2.Checked == true)
@@ -2841,7 +2926,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte11checker);
         }
 
-        private void B11ModeSelectRB2_CheckedChanged(object sender, EventArgs e)
+        private void B11ModeSelectRB2_CheckedChanged_1(object sender, EventArgs e)
         {
                if (B11ModeSelectRB1.Checked == true)
             { B11Mode = H1Side; }
@@ -2851,7 +2936,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte11checker);
         }
 
-        private void B11MBCB_CheckedChanged(object sender, EventArgs e)
+        private void B11MBCB_CheckedChanged_1(object sender, EventArgs e)
         {
 
             if (B11MBCB.Checked == true)
@@ -2880,7 +2965,7 @@ namespace PDM_Message_generator_mk1
 
         }
 
-        private void B11LSCCB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B11LSCCB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             if (B11ModeSelectRB1.Checked == true)
             { B11Mode = H1Side; }
@@ -2905,12 +2990,12 @@ namespace PDM_Message_generator_mk1
         /// No regeneration while PR is already ticked, because setting the same Checked value
         /// raises no event.
         /// </summary>
-        private void B11PRNUD_ValueChanged(object sender, EventArgs e)
+        private void B11PRNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B11PRCB.Checked = true;
         }
 
-        private void B11SoftStartNUD_ValueChanged(object sender, EventArgs e)
+        private void B11SoftStartNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B11SoftStartCB.Checked = true;
         }
@@ -2918,7 +3003,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Possible double regeneration, the second one with the refreshed B11Mode.
         /// </summary>
-        private void B11LOCLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B11LOCLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
 
             B11LOCCB.Checked = true;
@@ -2941,11 +3026,11 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Command 11 ------------------------------------// 
         #region C11Stuff
-        private void C11HsideRB1_CheckedChanged(object sender, EventArgs e)
+        private void C11HsideRB1_CheckedChanged_1(object sender, EventArgs e)
         {
         }
 
-        private void C11HsideRB2_CheckedChanged(object sender, EventArgs e)
+        private void C11HsideRB2_CheckedChanged_1(object sender, EventArgs e)
         {
 
 
@@ -2954,7 +3039,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates only. C11Current stays as the auto-reset handler left it.
         /// </summary>
-        private void C11CurrentLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void C11CurrentLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
           
             GenMessage(byte11checker);
@@ -2964,7 +3049,7 @@ namespace PDM_Message_generator_mk1
         {
         }
 
-        private void C11AutoResetCB_CheckedChanged(object sender, EventArgs e)
+        private void C11AutoResetCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // "1" for auto-reset. Otherwise the high-side radios give "L1" or "L2", with the
             // previous value kept if neither is checked.
@@ -2991,7 +3076,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Byte 12 ---------------------------------------------//
         #region Byte12Stuff
-        private void B12PRCB_CheckedChanged(object sender, EventArgs e)
+        private void B12PRCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // PR flag for output 12, then Mode refresh, then regeneration.
             if (B12PRCB.Checked == true)
@@ -3011,7 +3096,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Both branches regenerate. B12Mode is not refreshed here.
         /// </summary>
-        private void B12LOCCB_CheckedChanged(object sender, EventArgs e)
+        private void B12LOCCB_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B12LOCCB.Checked == true)
             {
@@ -3034,6 +3119,8 @@ namespace PDM_Message_generator_mk1
             }
             else
                 B12Start = "0";
+            B12SoftStartNUD.Enabled = B12SoftStartCB.Checked;
+            Message12[2] = B12SoftStartCB.Checked ? Convert.ToInt32(B12SoftStartNUD.Value) : 0;
             if (B12ModeSelectRB1.Checked == true)
             { B12Mode = H1Side; }
             else if (B12ModeSelectRB2.Checked == true)
@@ -3045,7 +3132,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Shared radio body. A switch can regenerate once per button.
         /// </summary>
-        private void B12ModeSelectRB1_CheckedChanged(object sender, EventArgs e)
+        private void B12ModeSelectRB1_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B12ModeSelectRB1.Checked == true)
             { B12Mode = H1Side; }
@@ -3055,7 +3142,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte12checker);
         }
 
-        private void B12ModeSelectRB2_CheckedChanged(object sender, EventArgs e)
+        private void B12ModeSelectRB2_CheckedChanged_1(object sender, EventArgs e)
         {
             if (B12ModeSelectRB1.Checked == true)
             { B12Mode = H1Side; }
@@ -3065,7 +3152,7 @@ namespace PDM_Message_generator_mk1
             GenMessage(byte12checker);
         }
 
-        private void B12MBCB_CheckedChanged(object sender, EventArgs e)
+        private void B12MBCB_CheckedChanged_1(object sender, EventArgs e)
         {
 
             if (B12MBCB.Checked == true)
@@ -3095,7 +3182,7 @@ namespace PDM_Message_generator_mk1
 
         }
 
-        private void B12LSCCB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B12LSCCB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             if (B12ModeSelectRB1.Checked == true)
             { B12Mode = H1Side; }
@@ -3120,12 +3207,12 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates only when PR changes from unticked to ticked.
         /// </summary>
-        private void B12PRNUD_ValueChanged(object sender, EventArgs e)
+        private void B12PRNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B12PRCB.Checked = true;
         }
 
-        private void B12SoftStartNUD_ValueChanged(object sender, EventArgs e)
+        private void B12SoftStartNUD_ValueChanged_1(object sender, EventArgs e)
         {
             B12SoftStartCB.Checked = true;
         }
@@ -3133,7 +3220,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// May regenerate twice, first through LOCCB's handler with the old B12Mode.
         /// </summary>
-        private void B12LOCLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void B12LOCLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
 
             B12LOCCB.Checked = true;
@@ -3157,11 +3244,11 @@ namespace PDM_Message_generator_mk1
         //----------------------------------------------------------------- Command 12 ------------------------------------// 
         #region Command12 stuff
 
-        private void C12HsideRB1_CheckedChanged(object sender, EventArgs e)
+        private void C12HsideRB1_CheckedChanged_1(object sender, EventArgs e)
         {
         }
 
-        private void C12HsideRB2_CheckedChanged(object sender, EventArgs e)
+        private void C12HsideRB2_CheckedChanged_1(object sender, EventArgs e)
         {
 
 
@@ -3170,7 +3257,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates only. C12Current is not written here.
         /// </summary>
-        private void C12CurrentLB_SelectedIndexChanged(object sender, EventArgs e)
+        private void C12CurrentLB_SelectedIndexChanged_1(object sender, EventArgs e)
         {
           
             GenMessage(byte12checker);
@@ -3180,7 +3267,7 @@ namespace PDM_Message_generator_mk1
         {
         }
 
-        private void C12AutoResetCB_CheckedChanged(object sender, EventArgs e)
+        private void C12AutoResetCB_CheckedChanged_1(object sender, EventArgs e)
         {
             // "1" for auto-reset. Otherwise "L1" or "L2", or unchanged if no high-side radio is
             // checked.
@@ -3267,7 +3354,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates, through RO02CB, only when the box changes state.
         /// </summary>
-        private void RO2NUD_ValueChanged(object sender, EventArgs e)
+        private void RO2NUD_ValueChanged_1(object sender, EventArgs e)
         {
             RO02CB.Checked = true;
         }
@@ -3296,7 +3383,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// A value change ticks RO03CB. Nothing is regenerated if it was already ticked.
         /// </summary>
-        private void RO3NUD_ValueChanged(object sender, EventArgs e)
+        private void RO3NUD_ValueChanged_1(object sender, EventArgs e)
         {
             RO03CB.Checked = true;
         }
@@ -3310,7 +3397,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Reset 04 ------------------------------------// 
         #region Reset04stuff
-        private void RO04CB_CheckedChanged(object sender, EventArgs e)
+        private void RO04CB_CheckedChanged_1(object sender, EventArgs e)
         {
             // Reset option for output 04: "1" when ticked, then GenMessage12.
             if (RO04CB.Checked == true)
@@ -3325,7 +3412,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates only if RO04CB was unticked.
         /// </summary>
-        private void RO4NUD_ValueChanged(object sender, EventArgs e)
+        private void RO4NUD_ValueChanged_1(object sender, EventArgs e)
         {
             RO04CB.Checked = true;
         }
@@ -3337,7 +3424,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Reset 05 ------------------------------------// 
         #region Reset05stuff
-        private void RO05CB_CheckedChanged(object sender, EventArgs e)
+        private void RO05CB_CheckedChanged_1(object sender, EventArgs e)
         {
             // Reset option for output 05: "1" when ticked, then GenMessage12.
             if (RO05CB.Checked == true)
@@ -3352,7 +3439,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Ticks RO05CB. A box that is already ticked raises no event.
         /// </summary>
-        private void RO5NUD_ValueChanged(object sender, EventArgs e)
+        private void RO5NUD_ValueChanged_1(object sender, EventArgs e)
         {
             RO05CB.Checked = true;
         }
@@ -3365,7 +3452,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Reset 06 ------------------------------------// 
         #region Reset06stuff
-        private void RO06CB_CheckedChanged(object sender, EventArgs e)
+        private void RO06CB_CheckedChanged_1(object sender, EventArgs e)
         {
             // Reset option for output 06: "1" when ticked, then GenMessage12.
             if (RO06CB.Checked == true)
@@ -3380,7 +3467,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates only when RO06CB changes state.
         /// </summary>
-        private void RO6NUD_ValueChanged(object sender, EventArgs e)
+        private void RO6NUD_ValueChanged_1(object sender, EventArgs e)
         {
             RO06CB.Checked = true;
         }
@@ -3410,7 +3497,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Ticks R107CB. Regeneration follows only if it was unticked.
         /// </summary>
-        private void R107NUD_ValueChanged(object sender, EventArgs e)
+        private void R107NUD_ValueChanged_1(object sender, EventArgs e)
         {
             R107CB.Checked = true;
         }
@@ -3423,7 +3510,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Reset 08 ------------------------------------// 
         #region Reset08Stuff
-        private void R108CB_CheckedChanged(object sender, EventArgs e)
+        private void R108CB_CheckedChanged_1(object sender, EventArgs e)
         {
             // R108CB writes R08Reset, then GenMessage12 runs.
             if (R108CB.Checked == true)
@@ -3438,7 +3525,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates only if R108CB changes state.
         /// </summary>
-        private void R108NUD_ValueChanged(object sender, EventArgs e)
+        private void R108NUD_ValueChanged_1(object sender, EventArgs e)
         {
             R108CB.Checked = true;
         }
@@ -3451,7 +3538,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Reset 09 ------------------------------------// 
         #region Reset09Stuff
-        private void R109CB_CheckedChanged(object sender, EventArgs e)
+        private void R109CB_CheckedChanged_1(object sender, EventArgs e)
         {
             // R109CB writes R09Reset, then GenMessage12 runs.
             if (R109CB.Checked == true)
@@ -3466,7 +3553,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Ticks R109CB. Nothing is regenerated if it was already ticked.
         /// </summary>
-        private void R109NUD_ValueChanged(object sender, EventArgs e)
+        private void R109NUD_ValueChanged_1(object sender, EventArgs e)
         {
             R109CB.Checked = true;
         }
@@ -3479,7 +3566,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Reset 10 ------------------------------------// 
         #region reset10stuff
-        private void R110CB_CheckedChanged(object sender, EventArgs e)
+        private void R110CB_CheckedChanged_1(object sender, EventArgs e)
         {
             // R110CB writes R10Reset, then GenMessage12 runs.
             if (R110CB.Checked == true)
@@ -3494,7 +3581,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates only when R110CB goes from unticked to ticked.
         /// </summary>
-        private void R110NUD_ValueChanged(object sender, EventArgs e)
+        private void R110NUD_ValueChanged_1(object sender, EventArgs e)
         {
             R110CB.Checked = true;
         }
@@ -3507,7 +3594,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Reset 11 ------------------------------------// 
         #region Reset11stuff
-        private void R111CB_CheckedChanged(object sender, EventArgs e)
+        private void R111CB_CheckedChanged_1(object sender, EventArgs e)
         {
             // R111CB writes R11Reset, then GenMessage12 runs.
             if (R111CB.Checked == true)
@@ -3522,7 +3609,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Ticks R111CB. An unchanged Checked value raises no event.
         /// </summary>
-        private void R111NUD_ValueChanged(object sender, EventArgs e)
+        private void R111NUD_ValueChanged_1(object sender, EventArgs e)
         {
             R111CB.Checked = true;
         }
@@ -3535,7 +3622,7 @@ namespace PDM_Message_generator_mk1
 
         //----------------------------------------------------------------- Reset 12 ------------------------------------// 
         #region Reset12stuff
-        private void R112CB_CheckedChanged(object sender, EventArgs e)
+        private void R112CB_CheckedChanged_1(object sender, EventArgs e)
         {
             // R112CB writes R12Reset, then GenMessage12 runs.
             if (R112CB.Checked == true)
@@ -3550,7 +3637,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Regenerates only if R112CB was unticked.
         /// </summary>
-        private void R112NUD_ValueChanged(object sender, EventArgs e)
+        private void R112NUD_ValueChanged_1(object sender, EventArgs e)
         {
             R112CB.Checked = true;
         }
