@@ -831,7 +831,7 @@ namespace PDM_Message_generator_mk1
             manualText.ReadOnly = true;
             manualText.ScrollBars = ScrollBars.Vertical;
             manualText.Dock = DockStyle.Fill;
-            manualText.Text = System.IO.File.ReadAllText(System.IO.Path.Combine(Application.StartupPath, "Manual.txt"));
+            manualText.Text = System.IO.File.ReadAllText(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Manual.txt"));
             Form manual = new Form();
             manual.Text = "Manual";
             manual.Size = new Size(640, 480);
