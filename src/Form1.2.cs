@@ -269,9 +269,9 @@ namespace PDM_Message_generator_mk1
             else if (B02PRNUD.Value < -6.24M)
             {
                 // Decimal % keeps the sign of the dividend, so mod is zero or negative here, and
-                // subtracting it adds its size. -12.5 has mod 0 and gives 2 steps. -10 has mod
-                // -3.75 and gives 13.75 / 6.25 = 2.2, which truncates to 2.
-                Decimal tmp_sum = (-(B02PRNUD.Value) - mod) / 6.25M;
+                // adding it removes its size. -12.5 has mod 0 and gives 2 steps. -10 has mod
+                // -3.75 and gives 6.25 / 6.25 = 1, the same count as 10.
+                Decimal tmp_sum = (-(B02PRNUD.Value) + mod) / 6.25M;
 
                 // Decimal.ToInt32 truncates toward zero before the result is subtracted from 32.
                 // One step gives 31 and fifteen steps give 17.
@@ -408,9 +408,9 @@ namespace PDM_Message_generator_mk1
             }
             else if (B03PRNUD.Value < -6.24M)
             {
-                // Mod is zero or negative here, so subtracting it adds its size before the
+                // Mod is zero or negative here, so adding it removes its size before the
                 // division.
-                Decimal tmp_sum = (-(B03PRNUD.Value) - mod) / 6.25M;
+                Decimal tmp_sum = (-(B03PRNUD.Value) + mod) / 6.25M;
 
                 Message3Byte7[3] = 32 - Decimal.ToInt32(tmp_sum);
                 updateMessage3();
@@ -539,9 +539,9 @@ namespace PDM_Message_generator_mk1
             }
             else if (B04PRNUD.Value < -6.24M)
             {
-                // Mod is zero or negative here, so subtracting it adds its size before the
+                // Mod is zero or negative here, so adding it removes its size before the
                 // division.
-                Decimal tmp_sum = (-(B04PRNUD.Value) - mod) / 6.25M;
+                Decimal tmp_sum = (-(B04PRNUD.Value) + mod) / 6.25M;
 
                 Message4Byte7[3] = 32 - Decimal.ToInt32(tmp_sum);
                 updateMessage4();
@@ -670,9 +670,9 @@ namespace PDM_Message_generator_mk1
             }
             else if (B05PRNUD.Value < -6.24M)
             {
-                // Mod is zero or negative here, so subtracting it adds its size before the
+                // Mod is zero or negative here, so adding it removes its size before the
                 // division.
-                Decimal tmp_sum = (-(B05PRNUD.Value) - mod) / 6.25M;
+                Decimal tmp_sum = (-(B05PRNUD.Value) + mod) / 6.25M;
 
                 Message5Byte7[3] = 32 - Decimal.ToInt32(tmp_sum);
                 updateMessage5();
@@ -806,9 +806,9 @@ namespace PDM_Message_generator_mk1
                 }
                 else if (B06PRNUD.Value < -6.24M)
                 {
-                    // Mod is zero or negative here, so subtracting it adds its size before the
+                    // Mod is zero or negative here, so adding it removes its size before the
                     // division.
-                    Decimal tmp_sum = (-(B06PRNUD.Value) - mod) / 6.25M;
+                    Decimal tmp_sum = (-(B06PRNUD.Value) + mod) / 6.25M;
 
                     Message6Byte7[3] = 32 - Decimal.ToInt32(tmp_sum);
                     updateMessage6();

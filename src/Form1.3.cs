@@ -36,12 +36,10 @@ namespace PDM_Message_generator_mk1
             else if (x < -6.24m)
             {
                 decimal quotient;
-                // Here the remainder is negative, so -x - remainder is |x| plus |remainder| and
-                // not a whole multiple of 6.25. ToInt32 truncates toward zero, so the count moves
-                // one step further once the remainder reaches half a step (3.125). Examples: -12.5
-                // gives 12.5 / 6.25 = 2, -20 gives 21.25 / 6.25 = 3.4 and then 3, and -24 gives
-                // 29.25 / 6.25 = 4.68 and then 4.
-                quotient = ((-x - remainder) / y);
+                // Here the remainder is zero or negative, so -x + remainder is |x| less |remainder|
+                // and the count is floor(|x| / 6.25), as in the positive branch. Examples: -12.5
+                // gives 12.5 / 6.25 = 2, -20 gives 18.75 / 6.25 = 3, and -24 gives 18.75 / 6.25 = 3.
+                quotient = ((-x + remainder) / y);
                 // 32 - k equals -k in 5-bit two's complement. Examples: -6.25 stores 31, -12.5
                 // stores 30, -93.75 stores 17 and -100 stores 16. The result stays within 16 to 31
                 // only while k is 1 to 16.
@@ -78,7 +76,7 @@ namespace PDM_Message_generator_mk1
             else if (x < -6.24m)
             {
                 decimal quotient;
-                quotient = ((-x - remainder) / y);
+                quotient = ((-x + remainder) / y);
                 Message8Byte7[3] = 32 - decimal.ToInt32(quotient);
                 updateMessage8();
             }
@@ -110,7 +108,7 @@ namespace PDM_Message_generator_mk1
             else if (x < -6.24m)
             {
                 decimal quotient;
-                quotient = ((-x - remainder) / y);
+                quotient = ((-x + remainder) / y);
                 Message9Byte7[3] = 32 - decimal.ToInt32(quotient);
                 updateMessage9();
             }
@@ -142,7 +140,7 @@ namespace PDM_Message_generator_mk1
             else if (x < -6.24m)
             {
                 decimal quotient;
-                quotient = ((-x - remainder) / y);
+                quotient = ((-x + remainder) / y);
                 Message10Byte7[3] = 32 - decimal.ToInt32(quotient);
                 updateMessage10();
             }
@@ -174,7 +172,7 @@ namespace PDM_Message_generator_mk1
             else if (x < -6.24m)
             {
                 decimal quotient;
-                quotient = ((-x - remainder) / y);
+                quotient = ((-x + remainder) / y);
                 Message11Byte7[3] = 32 - decimal.ToInt32(quotient);
                 updateMessage11();
             }
@@ -206,7 +204,7 @@ namespace PDM_Message_generator_mk1
             else if (x < -6.24m)
             {
                 decimal quotient;
-                quotient = ((-x - remainder) / y);
+                quotient = ((-x + remainder) / y);
                 Message12Byte7[3] = 32 - decimal.ToInt32(quotient);
                 updateMessage12();
             }

@@ -174,7 +174,7 @@ namespace PDM_Message_generator_mk1
             }
             else if (B01PRNUD.Value < -6.24M)
             {
-                Decimal tmp_sum = (-(B01PRNUD.Value) - mod) / 6.25M;
+                Decimal tmp_sum = (-(B01PRNUD.Value) + mod) / 6.25M;
                 Message1Byte7[3] = 32 - Decimal.ToInt32(tmp_sum);
                 updateMessage1();
             }

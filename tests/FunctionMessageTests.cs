@@ -32,9 +32,11 @@ public class FunctionMessageTests
     }
 
     /// <summary>
-    /// Outputs 2 and 7 hold the two written forms of the percent-to-steps rule.
+    /// Outputs 1, 2 and 7 hold the three written forms of the percent-to-steps rule; a negative
+    /// entry between steps counts whole steps, as a positive one does.
     /// </summary>
     [Theory]
+    [InlineData("01", "MPB01")]
     [InlineData("02", "MPB02")]
     [InlineData("07", "MPB07")]
     public void PowerOnPercent_StepsUpDownAndDeadBand(string n, string label)
@@ -46,6 +48,8 @@ public class FunctionMessageTests
             Assert.EndsWith("0x0F 0x00", form.Text(label));
             percent.Value = -12.5M;
             Assert.EndsWith("0x1E 0x00", form.Text(label));
+            percent.Value = -10;
+            Assert.EndsWith("0x1F 0x00", form.Text(label));
             percent.Value = 3;
             Assert.EndsWith("0x00 0x00", form.Text(label));
         }
