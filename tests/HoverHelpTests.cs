@@ -14,21 +14,22 @@ public class HoverHelpTests
         using (Form1 form = Open.Form())
         {
             GroupBox group = form.Field<GroupBox>("groupBox1");
-            typeof(Control).GetMethod("OnMouseHover", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(group, new object[] { EventArgs.Empty });
+            for (int hover = 0; hover < 2; hover++)
+                typeof(Control).GetMethod("OnMouseHover", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(group, new object[] { EventArgs.Empty });
 
+            // Hovering again reuses the one ToolTip rather than building another.
             NumericUpDown step = form.Field<NumericUpDown>("B07SoftStartNUD");
-            Assert.Equal("Soft start reduces the in-rush current", TipOf(step).GetToolTip(step));
+            Assert.Equal("Soft start reduces the in-rush current", Assert.Single(TipsOf(step)).GetToolTip(step));
         }
     }
 
     /// <summary>
-    /// The hover handler keeps its ToolTip in a local; it is found among the handlers it hooks to
-    /// the control's MouseEnter.
+    /// The ToolTips that help a control are found among the handlers they hook to its MouseEnter.
     /// </summary>
-    static ToolTip TipOf(Control control)
+    static ToolTip[] TipsOf(Control control)
     {
         object key = typeof(Control).GetField("MouseEnterEvent", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
         EventHandlerList events = (EventHandlerList)typeof(Component).GetProperty("Events", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(control);
-        return events[key].GetInvocationList().Select(d => d.Target).OfType<ToolTip>().Last();
+        return events[key].GetInvocationList().Select(d => d.Target).OfType<ToolTip>().Distinct().ToArray();
     }
 }
