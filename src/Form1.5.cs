@@ -310,9 +310,9 @@ namespace PDM_Message_generator_mk1
             int B1val = (int)B01PRNUD.Value;
             // The duty-cycle control has two decimal places, so the cast drops the fraction toward
             // zero. For example, 6.25 becomes 6, "00000110", shown as 0x06.
-            String B1BinaryString = Convert.ToString(B1val, 2);
-            // Padding only lengthens the string and never trims it, so it yields exactly 8
-            // characters only for values 0 to 255.
+            String B1BinaryString = Convert.ToString((byte)B1val, 2);
+            // The byte cast keeps the low eight bits, so a negative duty cycle gives its one-byte
+            // two's complement (-50 gives 0xCE) and padding yields exactly 8 characters.
             while (B1BinaryString.Length < 8)
             {
                 B1BinaryString = "0" + B1BinaryString;  // append missing 0's
@@ -326,10 +326,11 @@ namespace PDM_Message_generator_mk1
 
             // Byte 2 Options 
             // Logic Status
-            int B2val = B01LSCCB.SelectedIndex * 2 + B01ResponseCB.SelectedIndex * 32;  // convert bits and update message
+            int B2val = Math.Max(B01LSCCB.SelectedIndex, 0) * 2 + Math.Max(B01ResponseCB.SelectedIndex, 0) * 32;  // convert bits and update message
             // Bits 1 to 4 carry the LSC list index times 2, and bits 5 and 6 carry the response
-            // index times 32. For example, Channel 3 (index 2) with Active High (index 1) gives 4
-            // + 32 = 36, which is "00100100" and 0x24 before any flag below is applied.
+            // index times 32; an unselected list counts as index 0. For example, Channel 3 (index
+            // 2) with Active High (index 1) gives 4 + 32 = 36, which is "00100100" and 0x24 before
+            // any flag below is applied.
             String B2BinaryString = Convert.ToString(B2val, 2);
             while (B2BinaryString.Length < 8)
             {
@@ -420,7 +421,7 @@ namespace PDM_Message_generator_mk1
             // Byte 1 Options       
             // Duty Cycle
             int B1val = (int)B02PRNUD.Value;
-            String B1BinaryString = Convert.ToString(B1val, 2);
+            String B1BinaryString = Convert.ToString((byte)B1val, 2);
             while (B1BinaryString.Length < 8)
             {
                 B1BinaryString = "0" + B1BinaryString;  // append missing 0's
@@ -432,7 +433,7 @@ namespace PDM_Message_generator_mk1
 
             // Byte 2 Options 
             // Logic Status
-            int B2val = B02LSCCB.SelectedIndex * 2 + B02ResponseCB.SelectedIndex * 32;  // convert bits and update message
+            int B2val = Math.Max(B02LSCCB.SelectedIndex, 0) * 2 + Math.Max(B02ResponseCB.SelectedIndex, 0) * 32;  // convert bits and update message
             String B2BinaryString = Convert.ToString(B2val, 2);
             while (B2BinaryString.Length < 8)
             {
@@ -506,7 +507,7 @@ namespace PDM_Message_generator_mk1
             // Byte 1 Options       
             // Duty Cycle
             int B1val = (int)B03PRNUD.Value;
-            String B1BinaryString = Convert.ToString(B1val, 2);
+            String B1BinaryString = Convert.ToString((byte)B1val, 2);
             while (B1BinaryString.Length < 8)
             {
                 B1BinaryString = "0" + B1BinaryString;  // append missing 0's
@@ -518,7 +519,7 @@ namespace PDM_Message_generator_mk1
 
             // Byte 2 Options 
             // Logic Status
-            int B2val = B03LSCCB.SelectedIndex * 2 + B03ResponseCB.SelectedIndex * 32;  // convert bits and update message
+            int B2val = Math.Max(B03LSCCB.SelectedIndex, 0) * 2 + Math.Max(B03ResponseCB.SelectedIndex, 0) * 32;  // convert bits and update message
             String B2BinaryString = Convert.ToString(B2val, 2);
             while (B2BinaryString.Length < 8)
             {
