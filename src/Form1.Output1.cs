@@ -2079,11 +2079,11 @@ namespace PDM_Message_generator_mk1
             label8.Size = new System.Drawing.Size(207, 20);
             label8.TabIndex = 22;
             label8.Text = "Configure Output 1 Channel";
-            InitializeComponentPart2();
-            InitializeComponentPart3();
-            InitializeComponentPart4();
-            InitializeComponentPart5();
-            InitializeComponentPart6();
+            InitializeOutputs1To5();
+            InitializeOutputs5To8();
+            InitializeOutputs8To12();
+            InitializeOutput12MessagesRunTime();
+            InitializeRunTimeOutputs1To6();
         }
         #endregion
     }

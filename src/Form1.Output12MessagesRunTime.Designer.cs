@@ -2,7 +2,7 @@ namespace PDM_Message_generator_mk1
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart5()
+        private void InitializeOutput12MessagesRunTime()
         {
             this.splitContainer12.SplitterDistance = 233;
             this.splitContainer12.TabIndex = 23;

@@ -8,7 +8,7 @@ namespace PDM_Message_generator_mk1
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeOutputs1To5()
         {
             label8.Click += new System.EventHandler(this.label8_Click);
             // 

@@ -9,7 +9,7 @@ namespace PDM_Message_generator_mk1
         /// the contents of this method with the code editor.
         /// </summary>
 
-        private void InitializeComponentPart3()
+        private void InitializeOutputs5To8()
         {
             this.B05LSCCB.Items.AddRange(new object[] {
             "Channel 1",

@@ -5,7 +5,7 @@ namespace PDM_Message_generator_mk1
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeOutputs8To12()
         {
             B08ModeSelectRB2.Size = new System.Drawing.Size(81, 17);
             B08ModeSelectRB2.TabIndex = 8;

@@ -9,7 +9,7 @@ namespace PDM_Message_generator_mk1
         /// <summary>
         /// Spinners span -128 to 127; the -2147483648 flag makes 128 negative.
         /// </summary>
-        private void InitializeComponentPart6()
+        private void InitializeRunTimeOutputs1To6()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.RO01BL.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
