@@ -13,7 +13,6 @@ namespace PDM_Message_generator_mk1
         private void groupBox10_MouseHover(object sender, EventArgs e)
         {
 
-            System.Windows.Forms.ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.groupBox10, "configures either a single output for driving discrete loads or assigns a pair of outputs for directional motor control. H-Bridge pairs are grouped as follows: 1 and 2, 3 and 4, 5 and 6, etc.");
             toolTip1.SetToolTip(this.C01HsideRB1, "configures either a single output for driving discrete loads or assigns a pair of outputs for directional motor control. H-Bridge pairs are grouped as follows: 1 and 2, 3 and 4, 5 and 6, etc.");
             toolTip1.SetToolTip(this.C01HsideRB2, "configures either a single output for driving discrete loads or assigns a pair of outputs for directional motor control. H-Bridge pairs are grouped as follows: 1 and 2, 3 and 4, 5 and 6, etc.");

@@ -217,7 +217,7 @@ namespace PDM_Message_generator_mk1
 
         // Helper Feature Mouse Hover over Group Boxes and each group box element
         // One ToolTip serves every hover handler, so hovering again only sets the same text again.
-        private ToolTip hoverToolTip = new ToolTip();
+        private ToolTip toolTip1 = new ToolTip();
 
         // Soft Start
         private void groupBox1_MouseHover(object sender, EventArgs e)
@@ -225,8 +225,7 @@ namespace PDM_Message_generator_mk1
             // The hover text is attached to the group box and to every checkbox and spinner in it
             // only when this handler runs. Until the group box itself has been hovered once, the
             // controls inside it show no help. Each hover registers the same text again on the
-            // shared hoverToolTip.
-            ToolTip toolTip1 = hoverToolTip;
+            // shared toolTip1.
             toolTip1.SetToolTip(this.groupBox1, "Soft start reduces the in-rush current");
             toolTip1.SetToolTip(this.B01SoftStartCB, "Soft start reduces the in-rush current");
             toolTip1.SetToolTip(this.B01SoftStartNUD, "Soft start reduces the in-rush current");
@@ -260,7 +259,6 @@ namespace PDM_Message_generator_mk1
         {
             // As with soft start, the radio buttons show this text only after groupBox2 has been
             // hovered once. Both buttons of each output, RB1 and RB2, are registered.
-            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.groupBox2, "Motor Mode features a window shapped overcurrent profile.  Lamp mode features a stair shaped overcurrent profile");
             toolTip1.SetToolTip(this.B01ModeSelectRB1, "Motor Mode features a window shapped overcurrent profile.  Lamp mode features a stair shaped overcurrent profile");
             toolTip1.SetToolTip(this.B01ModeSelectRB2, "Motor Mode features a window shapped overcurrent profile.  Lamp mode features a stair shaped overcurrent profile");
@@ -294,7 +292,6 @@ namespace PDM_Message_generator_mk1
         {
             // As with soft start, the LOC checkboxes and labels show this text only after
             // groupBox3 has been hovered once.
-            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.groupBox3, "Defines how the outputs behae when CAN communication is lost");
             toolTip1.SetToolTip(this.B01LOCCB, "Defines how the outputs behae when CAN communication is lost");
             toolTip1.SetToolTip(this.B01LOCLB, "Defines how the outputs behae when CAN communication is lost");
@@ -328,7 +325,6 @@ namespace PDM_Message_generator_mk1
         {
             // The PR checkboxes and spinners whose values the PWM handlers encode get their help
             // text only after groupBox4 has been hovered once.
-            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.groupBox4, "Sets the percentage PWM level for each output at module power on/reset");
             toolTip1.SetToolTip(this.B01PRCB, "Sets the percentage PWM level for each output at module power on/reset");
             toolTip1.SetToolTip(this.B01PRNUD, "Sets the percentage PWM level for each output at module power on/reset");
@@ -360,7 +356,6 @@ namespace PDM_Message_generator_mk1
         // PWM Reset
         private void groupBox112_MouseHover(object sender, EventArgs e)
         {
-            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.groupBox4, "Sets the percentage PWM level for each output at module power on/reset");
         }
 
@@ -369,7 +364,6 @@ namespace PDM_Message_generator_mk1
         {
             // Only the LSC checkbox of each output is registered here, alongside groupBox6 itself.
             // The text shows only after groupBox6 has been hovered once.
-            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.groupBox6, "Specifies the digital input number that is associated with the output channel for LSC mode");
             toolTip1.SetToolTip(this.B01LSCCB, "Specifies the digital input number that is associated with the output channel for LSC mode");
             toolTip1.SetToolTip(this.B02LSCCB, "Specifies the digital input number that is associated with the output channel for LSC mode");
@@ -391,7 +385,6 @@ namespace PDM_Message_generator_mk1
         {
             // Only the MB checkbox of each output is registered here, alongside groupBox5. The
             // text shows only after groupBox5 has been hovered once.
-            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.groupBox5, "Controls motor braking for H-bridge controlled outputs");
             toolTip1.SetToolTip(this.B01MBCB, "Controls motor braking for H-bridge controlled outputs");
             toolTip1.SetToolTip(this.B02MBCB, "Controls motor braking for H-bridge controlled outputs");
@@ -413,7 +406,6 @@ namespace PDM_Message_generator_mk1
         {
             // Only the Response checkbox of each output is registered here, alongside groupBox7.
             // The text shows only after groupBox7 has been hovered once.
-            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.groupBox7, "Indicates how the output channel turns-on depending on the input is active low, high, or both");
             toolTip1.SetToolTip(this.B01ResponseCB, "Indicates how the output channel turns-on depending on the input is active low, high, or both");
             toolTip1.SetToolTip(this.B02ResponseCB, "Indicates how the output channel turns-on depending on the input is active low, high, or both");
@@ -436,7 +428,6 @@ namespace PDM_Message_generator_mk1
             // The over-current controls use the C prefix rather than B, and here only the
             // CurrentLB label of each output gets the text. It shows only after groupBox8 has been
             // hovered once.
-            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.groupBox8, "sets the steady-state, over-current shutdown level");
             toolTip1.SetToolTip(this.C01CurrentLB, "sets the steady-state, over-current shutdown level");
             toolTip1.SetToolTip(this.C02CurrentLB, "sets the steady-state, over-current shutdown level");
@@ -458,7 +449,6 @@ namespace PDM_Message_generator_mk1
         {
             // Only the C-prefixed AutoReset checkboxes are registered here, alongside groupBox9.
             // The text shows only after groupBox9 has been hovered once.
-            ToolTip toolTip1 = hoverToolTip;
             toolTip1.SetToolTip(this.groupBox9, "specifies if the PDM shall autonomously reset the output or remain in the OFF state during an over-current event");
             toolTip1.SetToolTip(this.C01AutoResetCB, "specifies if the PDM shall autonomously reset the output or remain in the OFF state during an over-current event");
             toolTip1.SetToolTip(this.C02AutoResetCB, "specifies if the PDM shall autonomously reset the output or remain in the OFF state during an over-current event");
