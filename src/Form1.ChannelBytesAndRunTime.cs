@@ -654,10 +654,9 @@ namespace PDM_Message_generator_mk1
             // as 0 and 1 * 0.787402 displays as 0.
             int micA=(int)multiplyer;
             RO01L.Text = micA.ToString();
-            string regVal = "0x";
             // X2 pads to at least two hex digits, so 5 becomes "0x05". Any value above 255 would
             // print three digits, which happens for an input below -128.
-            RO01.Text = regVal + scaleReg.ToString("X2");
+            RO01.Text = "0x" + scaleReg.ToString("X2");
 
         }
 
@@ -778,8 +777,7 @@ namespace PDM_Message_generator_mk1
 
             int micA = (int)multiplyer;
             RO02L.Text = micA.ToString();
-            string regVal = "0x";
-            RO02.Text = regVal + scaleReg.ToString("X2");
+            RO02.Text = "0x" + scaleReg.ToString("X2");
         }
 
         private void RO3NUD_ValueChanged(object sender, EventArgs e)
@@ -803,8 +801,7 @@ namespace PDM_Message_generator_mk1
 
             int micA = (int)multiplyer;
             RO03L.Text = micA.ToString();
-            string regVal = "0x";
-            RO03.Text = regVal + scaleReg.ToString("X2");
+            RO03.Text = "0x" + scaleReg.ToString("X2");
         }
 
         private void RO4NUD_ValueChanged(object sender, EventArgs e)
@@ -828,8 +825,7 @@ namespace PDM_Message_generator_mk1
 
             int micA = (int)multiplyer;
             RO04L.Text = micA.ToString();
-            string regVal = "0x";
-            RO04.Text = regVal + scaleReg.ToString("X2");
+            RO04.Text = "0x" + scaleReg.ToString("X2");
         }
 
         private void RO5NUD_ValueChanged(object sender, EventArgs e)
@@ -853,8 +849,7 @@ namespace PDM_Message_generator_mk1
 
             int micA = (int)multiplyer;
             RO05L.Text = micA.ToString();
-            string regVal = "0x";
-            RO05.Text = regVal + scaleReg.ToString("X2");
+            RO05.Text = "0x" + scaleReg.ToString("X2");
         }
 
         private void RO6NUD_ValueChanged(object sender, EventArgs e)
@@ -878,8 +873,7 @@ namespace PDM_Message_generator_mk1
 
             int micA = (int)multiplyer;
             RO06L.Text = micA.ToString();
-            string regVal = "0x";
-            RO06.Text = regVal + scaleReg.ToString("X2");
+            RO06.Text = "0x" + scaleReg.ToString("X2");
         }
 
         /// <summary>
@@ -989,8 +983,7 @@ namespace PDM_Message_generator_mk1
 
             int micA = (int)multiplyer;
             RO07L.Text = micA.ToString();
-            string regVal = "0x";
-            R107.Text = regVal + scaleReg.ToString("X2");
+            R107.Text = "0x" + scaleReg.ToString("X2");
         }
 
         private void R108NUD_ValueChanged(object sender, EventArgs e)
@@ -1014,8 +1007,7 @@ namespace PDM_Message_generator_mk1
 
             int micA = (int)multiplyer;
             RO08L.Text = micA.ToString();
-            string regVal = "0x";
-            R108.Text = regVal + scaleReg.ToString("X2");
+            R108.Text = "0x" + scaleReg.ToString("X2");
         }
 
         private void R109NUD_ValueChanged(object sender, EventArgs e)
@@ -1039,8 +1031,7 @@ namespace PDM_Message_generator_mk1
 
             int micA = (int)multiplyer;
             RO09L.Text = micA.ToString();
-            string regVal = "0x";
-           R109.Text = regVal + scaleReg.ToString("X2");
+           R109.Text = "0x" + scaleReg.ToString("X2");
         }
 
         private void R110NUD_ValueChanged(object sender, EventArgs e)
@@ -1064,8 +1055,7 @@ namespace PDM_Message_generator_mk1
 
             int micA = (int)multiplyer;
             RO10L.Text = micA.ToString();
-            string regVal = "0x";
-            R110.Text = regVal + scaleReg.ToString("X2");
+            R110.Text = "0x" + scaleReg.ToString("X2");
         }
 
         private void R111NUD_ValueChanged(object sender, EventArgs e)
@@ -1089,8 +1079,7 @@ namespace PDM_Message_generator_mk1
 
             int micA = (int)multiplyer;
             RO11L.Text = micA.ToString();
-            string regVal = "0x";
-            R111.Text = regVal + scaleReg.ToString("X2");
+            R111.Text = "0x" + scaleReg.ToString("X2");
         }
 
         private void R112NUD_ValueChanged(object sender, EventArgs e)
@@ -1114,8 +1103,7 @@ namespace PDM_Message_generator_mk1
 
             int micA = (int)multiplyer;
             RO12L.Text = micA.ToString();
-            string regVal = "0x";
-            R112.Text = regVal + scaleReg.ToString("X2");
+            R112.Text = "0x" + scaleReg.ToString("X2");
         }
         #region Channel bytes and run-time flags
         /// <summary>

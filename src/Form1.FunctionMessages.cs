@@ -111,8 +111,7 @@ namespace PDM_Message_generator_mk1
         {
             // The list index is sent one higher: index 0 gives 1, and index 2 gives 3, the same
             // value the LSC handler forces.
-            Int32 b8_index = B12ResponseCB.SelectedIndex + 1;
-            Message12Byte8[2] = b8_index;
+            Message12Byte8[2] = B12ResponseCB.SelectedIndex + 1;
             updateMessage12();
         }
 
@@ -229,8 +228,7 @@ namespace PDM_Message_generator_mk1
 
         private void B02ResponseCB_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Int32 b8_index = B02ResponseCB.SelectedIndex + 1;
-            Message2Byte8[2] = b8_index;
+            Message2Byte8[2] = B02ResponseCB.SelectedIndex + 1;
             updateMessage2();
         }
 
@@ -377,8 +375,7 @@ namespace PDM_Message_generator_mk1
 
         private void B03ResponseCB_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Int32 b8_index = B03ResponseCB.SelectedIndex + 1;
-            Message3Byte8[2] = b8_index;
+            Message3Byte8[2] = B03ResponseCB.SelectedIndex + 1;
             updateMessage3();
         }
 
@@ -508,8 +505,7 @@ namespace PDM_Message_generator_mk1
 
         private void B04ResponseCB_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Int32 b8_index = B04ResponseCB.SelectedIndex + 1;
-            Message4Byte8[2] = b8_index;
+            Message4Byte8[2] = B04ResponseCB.SelectedIndex + 1;
             updateMessage4();
         }
 
@@ -639,8 +635,7 @@ namespace PDM_Message_generator_mk1
 
         private void B05ResponseCB_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Int32 b8_index = B05ResponseCB.SelectedIndex + 1;
-            Message5Byte8[2] = b8_index;
+            Message5Byte8[2] = B05ResponseCB.SelectedIndex + 1;
             updateMessage5();
         }
 
@@ -774,8 +769,7 @@ namespace PDM_Message_generator_mk1
 
         private void B06ResponseCB_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Int32 b8_index = B06ResponseCB.SelectedIndex + 1;
-            Message6Byte8[2] = b8_index;
+            Message6Byte8[2] = B06ResponseCB.SelectedIndex + 1;
             updateMessage6();
         }
 
@@ -907,8 +901,7 @@ namespace PDM_Message_generator_mk1
 
         private void B07ResponseCB_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Int32 b8_index = B07ResponseCB.SelectedIndex + 1;
-            Message7Byte8[2] = b8_index;
+            Message7Byte8[2] = B07ResponseCB.SelectedIndex + 1;
             updateMessage7();
         }
 
@@ -1011,8 +1004,7 @@ namespace PDM_Message_generator_mk1
 
         private void B08ResponseCB_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Int32 b8_index = B08ResponseCB.SelectedIndex + 1;
-            Message8Byte8[2] = b8_index;
+            Message8Byte8[2] = B08ResponseCB.SelectedIndex + 1;
             updateMessage8();
         }
 
@@ -1115,8 +1107,7 @@ namespace PDM_Message_generator_mk1
 
         private void B09ResponseCB_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Int32 b8_index = B09ResponseCB.SelectedIndex + 1;
-            Message9Byte8[2] = b8_index;
+            Message9Byte8[2] = B09ResponseCB.SelectedIndex + 1;
             updateMessage9();
         }
 
@@ -1219,8 +1210,7 @@ namespace PDM_Message_generator_mk1
 
         private void B10ResponseCB_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Int32 b8_index = B10ResponseCB.SelectedIndex + 1;
-            Message10Byte8[2] = b8_index;
+            Message10Byte8[2] = B10ResponseCB.SelectedIndex + 1;
             updateMessage10();
         }
 
@@ -1326,8 +1316,7 @@ namespace PDM_Message_generator_mk1
 
         private void B11ResponseCB_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Int32 b8_index = B11ResponseCB.SelectedIndex + 1;
-            Message11Byte8[2] = b8_index;
+            Message11Byte8[2] = B11ResponseCB.SelectedIndex + 1;
             updateMessage11();
         }
 

@@ -139,8 +139,7 @@ namespace PDM_Message_generator_mk1
 
         private void B01ResponseCB_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Int32 b8_index = B01ResponseCB.SelectedIndex + 1;
-            Message1Byte8[2] = b8_index;
+            Message1Byte8[2] = B01ResponseCB.SelectedIndex + 1;
             updateMessage1();
         }
 

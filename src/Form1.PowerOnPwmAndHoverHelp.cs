@@ -13,21 +13,19 @@ namespace PDM_Message_generator_mk1
             // minus the step count, and the band around zero stores 0.
             decimal x = B07PRNUD.Value;
             decimal y = 6.25m;
-            decimal remainder;
             // A decimal remainder takes the sign of x, so it is zero or negative for negative
             // input, and the negative branch depends on that. Example: 20 % 6.25 = 1.25 and -20 %
             // 6.25 = -1.25.
-            remainder = (x % y);
+            decimal remainder = x % y;
 
             // The upper limit of 93.76 admits 93.75 (15 steps) and stops before 100 (16 steps), so
             // this branch never stores more than 15.
             if ((x >= 6.25m) && (x < 93.76m))
             {
-                decimal quotient;
                 // Subtracting the remainder first makes the division exact, so the quotient is
                 // floor(x / 6.25). Example: 50 gives 8, 20 gives (20 - 1.25) / 6.25 = 3, and 93.75
                 // gives 15.
-                quotient = ((x - remainder) / y);
+                decimal quotient = (x - remainder) / y;
                 Message7Byte7[3] = decimal.ToInt32(quotient);
                 // updateMessage7 is called on every branch, including the zero one, so every
                 // change of the spinner reaches it.
@@ -35,11 +33,10 @@ namespace PDM_Message_generator_mk1
             }
             else if (x < -6.24m)
             {
-                decimal quotient;
                 // Here the remainder is zero or negative, so -x + remainder is |x| less |remainder|
                 // and the count is floor(|x| / 6.25), as in the positive branch. Examples: -12.5
                 // gives 12.5 / 6.25 = 2, -20 gives 18.75 / 6.25 = 3, and -24 gives 18.75 / 6.25 = 3.
-                quotient = ((-x + remainder) / y);
+                decimal quotient = (-x + remainder) / y;
                 // 32 - k equals -k in 5-bit two's complement. Examples: -6.25 stores 31, -12.5
                 // stores 30, -93.75 stores 17 and -100 stores 16. The result stays within 16 to 31
                 // only while k is 1 to 16.
@@ -62,21 +59,18 @@ namespace PDM_Message_generator_mk1
             // followed by updateMessage8. Example: 50 stores 8 and -12.5 stores 30.
             decimal x = B08PRNUD.Value;
             decimal y = 6.25m;
-            decimal remainder;
-            remainder = (x % y);
+            decimal remainder = x % y;
 
             // Same limits as for B07: 93.75 stores 15, and 93.76 and above fall through to 0.
             if ((x >= 6.25m) && (x < 93.76m))
             {
-                decimal quotient;
-                quotient = ((x - remainder) / y);
+                decimal quotient = (x - remainder) / y;
                 Message8Byte7[3] = decimal.ToInt32(quotient);
                 updateMessage8();
             }
             else if (x < -6.24m)
             {
-                decimal quotient;
-                quotient = ((-x + remainder) / y);
+                decimal quotient = (-x + remainder) / y;
                 Message8Byte7[3] = 32 - decimal.ToInt32(quotient);
                 updateMessage8();
             }
@@ -94,21 +88,18 @@ namespace PDM_Message_generator_mk1
             // followed by updateMessage9. Example: 50 stores 8 and -12.5 stores 30.
             decimal x = B09PRNUD.Value;
             decimal y = 6.25m;
-            decimal remainder;
-            remainder = (x % y);
+            decimal remainder = x % y;
 
             // Same limits as for B07: 93.75 stores 15, and 93.76 and above fall through to 0.
             if ((x >= 6.25m) && (x < 93.76m))
             {
-                decimal quotient;
-                quotient = ((x - remainder) / y);
+                decimal quotient = (x - remainder) / y;
                 Message9Byte7[3] = decimal.ToInt32(quotient);
                 updateMessage9();
             }
             else if (x < -6.24m)
             {
-                decimal quotient;
-                quotient = ((-x + remainder) / y);
+                decimal quotient = (-x + remainder) / y;
                 Message9Byte7[3] = 32 - decimal.ToInt32(quotient);
                 updateMessage9();
             }
@@ -126,21 +117,18 @@ namespace PDM_Message_generator_mk1
             // followed by updateMessage10. Example: 50 stores 8 and -12.5 stores 30.
             decimal x = B10PRNUD.Value;
             decimal y = 6.25m;
-            decimal remainder;
-            remainder = (x % y);
+            decimal remainder = x % y;
 
             // Same limits as for B07: 93.75 stores 15, and 93.76 and above fall through to 0.
             if ((x >= 6.25m) && (x < 93.76m))
             {
-                decimal quotient;
-                quotient = ((x - remainder) / y);
+                decimal quotient = (x - remainder) / y;
                 Message10Byte7[3] = decimal.ToInt32(quotient);
                 updateMessage10();
             }
             else if (x < -6.24m)
             {
-                decimal quotient;
-                quotient = ((-x + remainder) / y);
+                decimal quotient = (-x + remainder) / y;
                 Message10Byte7[3] = 32 - decimal.ToInt32(quotient);
                 updateMessage10();
             }
@@ -158,21 +146,18 @@ namespace PDM_Message_generator_mk1
             // followed by updateMessage11. Example: 50 stores 8 and -12.5 stores 30.
             decimal x = B11PRNUD.Value;
             decimal y = 6.25m;
-            decimal remainder;
-            remainder = (x % y);
+            decimal remainder = x % y;
 
             // Same limits as for B07: 93.75 stores 15, and 93.76 and above fall through to 0.
             if ((x >= 6.25m) && (x < 93.76m))
             {
-                decimal quotient;
-                quotient = ((x - remainder) / y);
+                decimal quotient = (x - remainder) / y;
                 Message11Byte7[3] = decimal.ToInt32(quotient);
                 updateMessage11();
             }
             else if (x < -6.24m)
             {
-                decimal quotient;
-                quotient = ((-x + remainder) / y);
+                decimal quotient = (-x + remainder) / y;
                 Message11Byte7[3] = 32 - decimal.ToInt32(quotient);
                 updateMessage11();
             }
@@ -190,21 +175,18 @@ namespace PDM_Message_generator_mk1
             // followed by updateMessage12. Example: 50 stores 8 and -12.5 stores 30.
             decimal x = B12PRNUD.Value;
             decimal y = 6.25m;
-            decimal remainder;
-            remainder = (x % y);
+            decimal remainder = x % y;
 
             // Same limits as for B07: 93.75 stores 15, and 93.76 and above fall through to 0.
             if ((x >= 6.25m) && (x < 93.76m))
             {
-                decimal quotient;
-                quotient = ((x - remainder) / y);
+                decimal quotient = (x - remainder) / y;
                 Message12Byte7[3] = decimal.ToInt32(quotient);
                 updateMessage12();
             }
             else if (x < -6.24m)
             {
-                decimal quotient;
-                quotient = ((-x + remainder) / y);
+                decimal quotient = (-x + remainder) / y;
                 Message12Byte7[3] = 32 - decimal.ToInt32(quotient);
                 updateMessage12();
             }
