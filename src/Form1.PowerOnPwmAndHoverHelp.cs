@@ -20,7 +20,7 @@ namespace PDM_Message_generator_mk1
 
             // The upper limit of 93.76 admits 93.75 (15 steps) and stops before 100 (16 steps), so
             // this branch never stores more than 15.
-            if ((x >= 6.25m) && (x < 93.76m))
+            if ((x >= y) && (x < 93.76m))
             {
                 // Subtracting the remainder first makes the division exact, so the quotient is
                 // floor(x / 6.25). Example: 50 gives 8, 20 gives (20 - 1.25) / 6.25 = 3, and 93.75
@@ -62,7 +62,7 @@ namespace PDM_Message_generator_mk1
             decimal remainder = x % y;
 
             // Same limits as for B07: 93.75 stores 15, and 93.76 and above fall through to 0.
-            if ((x >= 6.25m) && (x < 93.76m))
+            if ((x >= y) && (x < 93.76m))
             {
                 decimal quotient = (x - remainder) / y;
                 Message8Byte7[3] = decimal.ToInt32(quotient);
@@ -91,7 +91,7 @@ namespace PDM_Message_generator_mk1
             decimal remainder = x % y;
 
             // Same limits as for B07: 93.75 stores 15, and 93.76 and above fall through to 0.
-            if ((x >= 6.25m) && (x < 93.76m))
+            if ((x >= y) && (x < 93.76m))
             {
                 decimal quotient = (x - remainder) / y;
                 Message9Byte7[3] = decimal.ToInt32(quotient);
@@ -120,7 +120,7 @@ namespace PDM_Message_generator_mk1
             decimal remainder = x % y;
 
             // Same limits as for B07: 93.75 stores 15, and 93.76 and above fall through to 0.
-            if ((x >= 6.25m) && (x < 93.76m))
+            if ((x >= y) && (x < 93.76m))
             {
                 decimal quotient = (x - remainder) / y;
                 Message10Byte7[3] = decimal.ToInt32(quotient);
@@ -149,7 +149,7 @@ namespace PDM_Message_generator_mk1
             decimal remainder = x % y;
 
             // Same limits as for B07: 93.75 stores 15, and 93.76 and above fall through to 0.
-            if ((x >= 6.25m) && (x < 93.76m))
+            if ((x >= y) && (x < 93.76m))
             {
                 decimal quotient = (x - remainder) / y;
                 Message11Byte7[3] = decimal.ToInt32(quotient);
@@ -178,7 +178,7 @@ namespace PDM_Message_generator_mk1
             decimal remainder = x % y;
 
             // Same limits as for B07: 93.75 stores 15, and 93.76 and above fall through to 0.
-            if ((x >= 6.25m) && (x < 93.76m))
+            if ((x >= y) && (x < 93.76m))
             {
                 decimal quotient = (x - remainder) / y;
                 Message12Byte7[3] = decimal.ToInt32(quotient);
