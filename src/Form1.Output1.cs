@@ -10,12 +10,6 @@ namespace PDM_Message_generator_mk1
     public partial class Form1 : Form
     {
 
-        #region LabelUpdateService
-        #endregion
-
-        #region MouseOverInfo
-        #endregion
-
         #region Main
 
         /// <summary>
@@ -42,11 +36,6 @@ namespace PDM_Message_generator_mk1
             }
             return newNum;
         }
-
-        #endregion
-
-        #region Outputs
-
 
         #endregion
 
